@@ -1,0 +1,17 @@
+using System.Windows.Forms;
+using System.IO.Ports;
+
+using FentaVia.ExportDataHelper;
+using M = Modbus.Device;
+using MM = Modbus.Data;
+
+namespace FentaVia.Validator
+{
+	public partial class GasLoad : Form
+	{
+		/// <summary>
+		/// Fixed count of gas composition fields loaded into the instrument.
+		/// </summary>
+		private static int fieldCount = 72;
+	}
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Windows.Forms;
+
+namespace FentaVia.Validator
+{
+    /// <summary>
+    /// Startup class: builds one meter object, then runs the main form on the STA thread until that
+    /// form closes.
+    /// </summary>
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        /// 
+    public delegate void MeterDelegate(string value);
+        public static int iRestart = 0;
+        [STAThread]
+
+
+        static void Main(string[] args)
+        {
+            I640RS232.Meter mt=new I640RS232.Meter();
+
+            // Run blocks here until MainMenu closes; this call provides the message loop that all
+            // of the form's timers and events need.
+            Application.Run(new MainMenu());
+        }
+    }
+}
