@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using I640RS232;
 using FentaVia.EventSupport;
 using System.IO;
-using Microsoft.VisualBasic.PowerPacks;
-using FentaVia.DeviceLayerConfigLib;
 using CalibrationLibrary;
 
 namespace FentaVia.Validator

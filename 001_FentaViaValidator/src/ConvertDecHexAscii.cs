@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
 using System.Media;
-using FentaVia._640i_Communications;
 using System.Deployment;
 using System.Deployment.Application;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.PowerPacks;
 using FentaVia;
 
 namespace FentaVia.Validator

@@ -533,6 +533,5 @@ namespace FentaVia.Validator
         private string refStart                                     = Application.StartupPath + "\\Fluids\\";
         private string Chars                                        = "NPQRSTUVWXYZabcdefghjkm0123456789ABCDEFGHJKLMnpqrstuvwxyz";
 
-        private IContainer components                               = null;    
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using FentaVia.Validator.DataAssistant;
 using System.Xml.Serialization;
 using Microsoft.Win32;
 using System.Net;

@@ -8,7 +8,7 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using FentaVia.Validator;
-using I640RS232.RS232;
+using static I640RS232.RS232;
 
 #endregion
 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using Modbus.Device;
 using CalibrationLibrary;
 
 namespace FentaVia.Validator

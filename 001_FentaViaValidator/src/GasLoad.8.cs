@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using System.IO.Ports;
 
-using FentaVia.ExportDataHelper;
-using M = Modbus.Device;
-using MM = Modbus.Data;
 
 namespace FentaVia.Validator
 {

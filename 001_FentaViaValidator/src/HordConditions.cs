@@ -1,7 +1,7 @@
 namespace FentaVia.Validator
 {
     using I640RS232;
-    using I640RS232.RS232;
+    using static I640RS232.RS232;
     using FentaVia.EventSupport;
     using System;
     using System.ComponentModel;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
-using FentaVia.FileSupport;
 using FentaVia.EventSupport;
 
 namespace FentaVia.Validator

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
-using instr_uic_util;
 using I640RS232;
 using FentaVia.EventSupport;
 using CalibrationLibrary;

@@ -7,11 +7,9 @@ using I640RS232;
 using System.IO;
 using System.Diagnostics;
 using CalibrationLibrary;
-using PrintSupport;
 using System.Net;
 using System.Net.NetworkInformation;
 using CallaLor;
-using NCommons;
 
 namespace FentaVia.Validator
 {
@@ -650,7 +648,7 @@ namespace FentaVia.Validator
                         break;
                 }
             }
-            catch (exception)
+            catch (Exception)
             {
                 // Do nothing.
             }

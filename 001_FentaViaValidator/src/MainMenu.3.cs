@@ -1,13 +1,12 @@
 using System;
+using static I640RS232.RS232;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using Modbus.Device;
 using System.IO.Ports;
-using RichTextBoxLinks;
 using FentaVia;
 using FentaVia.MeterPlotter;
 using System.Deployment.Application;

@@ -1,5 +1,4 @@
 using Microsoft.Win32;
-using Modbus.Device;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -12,8 +11,6 @@ using System.Security.Principal;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using transmitterServerCommunication;
-using Microsoft.VisualBasic.PowerPacks;
 using System.Timers;
 
 namespace FentaVia.Validator

@@ -1,22 +1,17 @@
 using System.Windows.Forms;
 using I640RS232;
-using I640RS232.RS232;
+using static I640RS232.RS232;
 using CalibrationLibrary;
 using Microsoft.VisualBasic.Devices;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
-using static FentaVia.Framework;
 
 using System.IO.Ports;
 using FentaVia.EventSupport;
 using Newtonsoft.Json;
 using CallaLor;
 
-using Modbus.Device;
-using FentaVia.Connections;
-using FentaVia.Datalogging;
 using System.Runtime.Serialization.Json;
-using DataLoggSettings = FentaVia.Datalogging.DataLoggSettings;
 
 namespace FentaVia.Validator
 {

@@ -5,10 +5,8 @@ using System.Threading;
 using System.Net;
 
 
-using RichTextBoxLinks;
 using FentaVia;
 using FentaVia.EventSupport;
-using Microsoft.VisualBasic.PowerPacks;
 using Microsoft.VisualBasic.Devices;
 using Newtonsoft.Json;
 namespace FentaVia.Validator
@@ -315,7 +313,7 @@ namespace FentaVia.Validator
             {
                 if (iUser == 1 && qFlag !=2)
                 {
-                    int iAuthorizationstatus = CallaLor.Class1.checkActive(106);
+                    int iAuthorizationstatus = CallaLor.RegistrationChecker.checkActive(106);
                     if (iAuthorizationstatus == 1)
                     {
                     }

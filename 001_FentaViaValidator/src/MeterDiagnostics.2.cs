@@ -1,17 +1,12 @@
 using System;
+using static I640RS232.RS232;
 using System.Drawing;
 using System.Windows.Forms;
 using I640RS232;
-using Microsoft.VisualBasic.PowerPacks;
 using Microsoft.VisualBasic;
 using FentaVia.EventSupport;
-using FentaVia.Common;
-using FentaVia.Common.CsvUtilities;
-using FentaVia.Common.CsvUtilities.CsvConfigurations;
 using System.Data.Linq;
 using System.Linq;
-using Localization = FentaVia.Validator.Localization;
-using MeterInfo = FentaVia.Validator.MeterInfo;
 
 namespace FentaVia.Validator {
 	public partial class MeterDiagnostics : Form {

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using I640RS232;
-using I640RS232.RS232;
+using static I640RS232.RS232;
 using CalibrationLibrary;
 using FentaVia;
 using FentaVia.EventSupport;

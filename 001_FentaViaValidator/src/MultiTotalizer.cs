@@ -4,7 +4,6 @@ using System.Text.RegularExpressions;
 using System.Diagnostics;
 using FentaVia.EventSupport;
 using System.Drawing;
-using RichTextBoxLinks;
 using CalibrationLibrary;
 
 namespace FentaVia.Validator

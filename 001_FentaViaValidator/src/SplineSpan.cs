@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.Text.RegularExpressions;
 
 using I640RS232;
-using I640RS232.RS232;
+using static I640RS232.RS232;
 using FentaVia.EventSupport;
 
 namespace FentaVia.Validator

@@ -179,7 +179,6 @@ namespace I640RS232
         public RS232()
         {
             mPort = new System.IO.Ports.SerialPort("COM1", 38400, System.IO.Ports.Parity.None, 8, System.IO.Ports.StopBits.One);
-            mPort.ReceivedBytesThreshold = 1;
             mPort.DataReceived += mPort_DataReceived;
             rxBuf = new byte[RX_BUFFER_SIZE];
             rxBufP = 0;
@@ -344,7 +343,6 @@ namespace I640RS232
                     mPort.Close();
                 }
                 mPort.PortName = nName;
-                mPort.ReceivedBytesThreshold = 1;
                 // Names starting with "COM" open the serial port. Any other name is treated as an
                 // IP address on port 80.
                 if (nName.IndexOf("COM") == 0)
@@ -404,18 +402,22 @@ namespace I640RS232
                         try
                         {
                             // Each queued command opens a new TCP connection, sends the command,
-                            // does one read, and closes the connection. That single read is queued
-                            // as a reply without being trimmed to the byte count received.
+                            // does one read, and closes the connection. The bytes received, less the
+                            // terminating CR, are queued as the reply.
                             System.Net.Sockets.TcpClient socket = new System.Net.Sockets.TcpClient();
                             socket.Connect(((RS232)mf232).ipAddress, ((RS232)mf232).ipPort);
                             System.Net.Sockets.NetworkStream stream = socket.GetStream();
                             stream.Write(message, 0, message.Length);
                             stream.Flush();
                             byte[] rxBuf = new byte[10025];
-                            int num = stream.Read(rxBuf, 0, socket.ReceiveBufferSize);
+                            int num = stream.Read(rxBuf, 0, rxBuf.Length);
                             socket.Close();
                             socket = null;
-                            ((RS232)mf232).mReceiveQueue.Enqueue(rxBuf);
+                            if (num > 0 && rxBuf[num - 1] == 13)
+                                num--;
+                            byte[] reply = new byte[num];
+                            Array.Copy(rxBuf, reply, num);
+                            ((RS232)mf232).mReceiveQueue.Enqueue(reply);
                             System.Threading.Thread.Sleep(100);
                         }
                         catch (Exception ex)

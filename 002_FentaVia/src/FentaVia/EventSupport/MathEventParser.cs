@@ -1,6 +1,6 @@
 using System;
 using I640RS232;
-using I640RS232.RS232;
+using static I640RS232.RS232;
 
 namespace FentaVia.EventSupport
 {

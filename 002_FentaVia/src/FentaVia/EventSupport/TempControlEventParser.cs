@@ -1,5 +1,5 @@
 using I640RS232;
-using I640RS232.RS232;
+using static I640RS232.RS232;
 using System;
 
 namespace FentaVia.EventSupport {
