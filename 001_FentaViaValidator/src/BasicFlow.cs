@@ -35,7 +35,6 @@ namespace FentaVia.Validator
             // are not missed. Each one must have a matching detach in BasicFlow_FormClosing.
             RuntimeEventParser.getInstance().RuntimeFlowEvent += new MeterDelegate(RuntimeEventHandler);
             MeterConstantsEventParser.getInstance().MeterConstantsAEvent += new MeterDelegate(ConstantsEventHandler);
-            MeterConstantsEventParser.getInstance().MeterConstantsCEvent += new MeterDelegate(ConstantsEventHandler);
             UserEventParser.getInstance().UserGasiEvent += new MeterDelegate(UserEventHandler);
             GasEventParser.getInstance().GasNameEvent += new MeterDelegate(GasEventHandler);
             PacketEventParser.getInstance().PacketFlTmEvent += new MeterDelegate(PacketEventHandler);
@@ -177,12 +176,12 @@ namespace FentaVia.Validator
         {
             try
             {
-                // The packet is kept in sPack so the save paths can rebuild a row from the most
-                // recent Cal1 reply. A ';' is appended, so Split yields one extra empty field at
-                // the end.
-                sPack = e.Data;
-                sPack += ";";
-                string[] _packageList = sPack.Split(';');
+                // A ';' is appended, so Split yields one extra empty field at the end. A packet
+                // whose fields 3 to 11 (those a saved row converts) do not all parse is dropped
+                // here, before anything is shown or kept, so a short packet reaches neither the
+                // display nor the save paths.
+                string[] _packageList = (e.Data + ";").Split(';');
+                for (int i = 3; i < 12; i++) { Convert.ToDouble(_packageList[i]); }
 
                 // The firmware string is taken as "v<major>.<minor>.<patch>". Firmware above
                 // v1.0.73 puts raw flow at field 13, and older firmware puts it at field 2. For
@@ -213,6 +212,8 @@ namespace FentaVia.Validator
                 {
                     cLib.SetTextBox(basicFlowTextBox, _packageList[12], "f10");
                 }
+                // Kept so the save paths can rebuild a row from the most recent full Cal1 reply.
+                sPack = e.Data + ";";
             }
             catch { }
 
@@ -355,6 +356,8 @@ namespace FentaVia.Validator
             }
             else
             {
+                // Nothing is saved before the first full Cal1 packet.
+                if (sPack == null) return;
                 // disable the button when save is in process to prevent duplicate clicking
                 // the .enable() method is used when this io completed at the end of the process
                 SaveDataBTN.Enabled = false;
@@ -374,13 +377,13 @@ namespace FentaVia.Validator
                         // iterations.
                         listView1.Items.Add(DateTime.Now.ToString("MM/dd/yy hh:mm:ss tt"));
                         listView1.Items[iList].SubItems.Add(Convert.ToDouble(targFlow.Text).ToString("f10"));
-                        // Raw flow is always taken from field 13 here, whatever the firmware. Cal
-                        // flow comes from field 12.
-                        listView1.Items[iList].SubItems.Add(Convert.ToDouble(_packageList[12]).ToString("f10"));
+                        // Cal flow and raw flow are taken as displayed, so they follow the
+                        // firmware's field choice in meter_PacketCal1Event.
+                        listView1.Items[iList].SubItems.Add(basicFlowTextBox.Text);
                         listView1.Items[iList].SubItems.Add(totalTB.Text);
                         listView1.Items[iList].SubItems.Add(Convert.ToDouble(_packageList[3]).ToString("f10"));
                         listView1.Items[iList].SubItems.Add(Convert.ToDouble(_packageList[4]).ToString("f10"));
-                        listView1.Items[iList].SubItems.Add(Convert.ToDouble(_packageList[13]).ToString("f10"));
+                        listView1.Items[iList].SubItems.Add(RawFlowTB.Text);
                         listView1.Items[iList].SubItems.Add(Convert.ToDouble(_packageList[6]).ToString("f10"));
                         listView1.Items[iList].SubItems.Add(Convert.ToDouble(_packageList[7]).ToString("f10"));
                         listView1.Items[iList].SubItems.Add(Convert.ToDouble(_packageList[8]).ToString("f10"));
@@ -753,7 +756,9 @@ namespace FentaVia.Validator
         /// </summary>
         private void pollTimer_Tick(object sender, EventArgs e)
         {
-            // Handle the data saving button event
+            // Handle the data saving button event. Nothing is saved before the first full Cal1
+            // packet.
+            if (sPack == null) return;
             if (sPack.Length > 0)
             {
                 string[] _packageList = sPack.Split(';');
@@ -762,11 +767,11 @@ namespace FentaVia.Validator
                 // tt" used by manual saves.
                 listView1.Items.Add(DateTime.Now.ToString());
                 listView1.Items[iList].SubItems.Add(Convert.ToDouble(targFlow.Text).ToString("f10"));
-                listView1.Items[iList].SubItems.Add(Convert.ToDouble(_packageList[12]).ToString("f10"));
+                listView1.Items[iList].SubItems.Add(basicFlowTextBox.Text);
                 listView1.Items[iList].SubItems.Add(totalTB.Text);
                 listView1.Items[iList].SubItems.Add(Convert.ToDouble(_packageList[3]).ToString("f10"));
                 listView1.Items[iList].SubItems.Add(Convert.ToDouble(_packageList[4]).ToString("f10"));
-                listView1.Items[iList].SubItems.Add(Convert.ToDouble(_packageList[13]).ToString("f10"));
+                listView1.Items[iList].SubItems.Add(RawFlowTB.Text);
                 listView1.Items[iList].SubItems.Add(Convert.ToDouble(_packageList[6]).ToString("f10"));
                 listView1.Items[iList].SubItems.Add(Convert.ToDouble(_packageList[7]).ToString("f10"));
                 listView1.Items[iList].SubItems.Add(Convert.ToDouble(_packageList[8]).ToString("f10"));

@@ -53,12 +53,13 @@ namespace FentaVia.Validator
                 this.credit.Visible = false;
             }
             // The folder has to exist before GetFiles below, which throws on a missing directory.
-            if (!Directory.Exists("C:\\FentaVia\\640i\\gas"))
+            // Its path uses '/', which Windows accepts and which is the only separator under Mono.
+            if (!Directory.Exists("C:/FentaVia/640i/gas"))
             {
-                Directory.CreateDirectory("C:\\FentaVia\\640i\\gas");
+                Directory.CreateDirectory("C:/FentaVia/640i/gas");
             }
             //Delete any files in the gas folder that are not gas files
-            String[] files = Directory.GetFiles("C:\\FentaVia\\640i\\gas");
+            String[] files = Directory.GetFiles("C:/FentaVia/640i/gas");
 
             // Any file without a ".gas" extension is deleted, including files the user placed
             // there. GetExtension keeps the dot and compares case-sensitively, so "x.GAS" is

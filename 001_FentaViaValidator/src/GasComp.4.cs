@@ -213,8 +213,9 @@ namespace FentaVia.Validator
                                cLib.SetTextBox(BTextBox7, sTemp2, "f6");
                             break;
                         case "[7]":
-                               // Entry [7] is shown with no decimals; all other b entries use six.
-                               cLib.SetTextBox(BTextBox8, sTemp2, "f0");
+                               // Entry [7] holds a qMix mix code (18 or more digits), kept as the meter
+                               // sends it: through a double it would keep only 15 digits.
+                               cLib.SetTextBox(BTextBox8, sTemp2);
                             break;
                         case "[8]":
                                cLib.SetTextBox(BTextBox9, sTemp2, "f6");
@@ -596,16 +597,8 @@ namespace FentaVia.Validator
 
             lastcomp = MainMenu.qID.ToString();
 
-            // Pads qID to six digits. Example: 1234 becomes "001234". Values shorter than four
-            // digits are not padded.
-            if (lastcomp.Length == 4)
-            {
-                lastcomp = "00" + lastcomp;
-            }
-            else if (lastcomp.Length == 5)
-            {
-                lastcomp = "0" + lastcomp;
-            }
+            // Pads qID to six digits. Example: 1234 becomes "001234", 42 becomes "000042".
+            lastcomp = lastcomp.PadLeft(6, '0');
 
             lastcomp = "103" + lastcomp;
 
@@ -922,6 +915,8 @@ namespace FentaVia.Validator
             // Factors are calculated even after a failure above. Any factor that prints as NaN or
             // exactly "0" marks the mix as invalid.
             gfacts = CalcFactors();
+            // A fresh array: gasData otherwise still holds the last file localList read.
+            gasData = new string[fieldCount];
             gasData[0] = gfacts.Rg.ToString();
             gasData[1] = gfacts.Az[0].ToString();
             gasData[2] = gfacts.Az[1].ToString();

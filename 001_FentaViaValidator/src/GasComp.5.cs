@@ -129,7 +129,7 @@ namespace FentaVia.Validator {
             int header = 0;
             this.localgas.Items.Clear();
             // Lists a fixed folder; if it does not exist, GetFiles throws.
-            string[] gasMixes = Directory.GetFiles(@"C:\FentaVia\640i\gas");
+            string[] gasMixes = Directory.GetFiles(@"C:/FentaVia/640i/gas");
             foreach (string s in gasMixes)
             {
                 // File names are expected as name.type.tag; a name with fewer than two dots makes

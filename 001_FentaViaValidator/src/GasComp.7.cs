@@ -21,12 +21,12 @@ namespace FentaVia.Validator
 					sleeper(5);
 					inProg -= 1;
 				}
-				string[] dirs = Directory.GetFiles("C:\\FentaVia\\640i\\gas");
+				string[] dirs = Directory.GetFiles("C:/FentaVia/640i/gas");
 				string gasFile = "";
 				if (BTextBox8.Text.Length < 9) {
-					gasFile = "C:\\FentaVia\\640i\\gas\\" + gasIndex.SelectedItem.ToString().Split('-')[1].Trim() + ".640i.v" + Version.Text + ".gas";
+					gasFile = "C:/FentaVia/640i/gas/" + gasIndex.SelectedItem.ToString().Split('-')[1].Trim() + ".640i.v" + Version.Text + ".gas";
 				} else {
-					gasFile = "C:\\FentaVia\\640i\\gas\\" + gasIndex.SelectedItem.ToString().Split('-')[1].Trim() + ".qMix.v" + Version.Text + ".gas";
+					gasFile = "C:/FentaVia/640i/gas/" + gasIndex.SelectedItem.ToString().Split('-')[1].Trim() + ".qMix.v" + Version.Text + ".gas";
 				}
 				try {
 					gasData[0] = GasNameTextBox.Text;
@@ -162,7 +162,7 @@ namespace FentaVia.Validator
 
 				Index = slot;
 				string thisGas;
-				thisGas = "C:\\FentaVia\\640i\\gas\\" + localgas.SelectedItems[0].SubItems[3].Text;
+				thisGas = "C:/FentaVia/640i/gas/" + localgas.SelectedItems[0].SubItems[3].Text;
 				if (localgas.SelectedItems[0].SubItems[3].Text.IndexOf("qMix") != -1) {
 					if (MainMenu.qCount == -1) {
 						mt.WriteMeter("Mcns", ";CGas;[10];[0];" + (MainMenu.qCount + 2).ToString());
@@ -177,14 +177,15 @@ namespace FentaVia.Validator
 							Cursor.Current = Cursors.Default;
 						}
 					} else {
-						DialogResult result = MessageBox.Show("Are you sure that you want to use [1] of " + "your [" + credit.Text + "] available Gas Upload Credits to load " + gasData[0] + "?", "", MessageBoxButtons.YesNo);
+						DialogResult result = MessageBox.Show("Are you sure that you want to use [1] of " + "your [" + MainMenu.qCount + "] available Gas Upload Credits to load " + localgas.SelectedItems[0].Text + "?", "", MessageBoxButtons.YesNo);
 						if (result == DialogResult.Yes) {
-							if (MainMenu.qCount > 0) {
-								MainMenu.qCount -= 1;
-								credit.Text = MainMenu.qCount.ToString();
-							}
-							mt.WriteMeter("Mcns", ";CGas;[10];[0];" + (MainMenu.qCount + 2));
+							// The credit is taken only once the mix is decrypted, so a failed decrypt
+							// keeps it; the credit label shows the licence date, not the count.
 							if (DecryptFile(thisGas, thisGas + ".decrypt") == true) {
+								if (MainMenu.qCount > 0) {
+									MainMenu.qCount -= 1;
+								}
+								mt.WriteMeter("Mcns", ";CGas;[10];[0];" + (MainMenu.qCount + 2));
 								gasData = File.ReadAllLines(thisGas + ".decrypt");
 								File.Delete(thisGas + ".decrypt");
 								string s = gasData[32].ToString();
@@ -505,8 +506,8 @@ namespace FentaVia.Validator
 
 		private void button2_Click(object sender, EventArgs e)
 		{
-			ModbusRTU thisModbus = new ModbusRTU(mt);
-			thisModbus.Show();
+			// qMix Real-Time (ModbusRTU) is not part of this program: button2 is hidden and
+			// disabled in InitializeComponent, so nothing opens it.
 		}
 
 		private void fluids_SelectedIndexChanged(object sender, EventArgs e)
@@ -533,7 +534,8 @@ namespace FentaVia.Validator
 		private void bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
 			thisLoad.Close();
-			MessageBox.Show(gasIndex.SelectedItem.ToString().Split('-')[1].Trim() + " has been successfully loaded into meter. Activate using the Dial-A-Gas menu.");
+			// gasData holds the file just loaded; its line 0 is the gas name.
+			MessageBox.Show(gasData[0] + " has been successfully loaded into meter. Activate using the Dial-A-Gas menu.");
 		}
 
 		private void compTotal_Click(object sender, EventArgs e)

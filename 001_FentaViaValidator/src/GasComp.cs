@@ -82,6 +82,24 @@ namespace FentaVia.Validator
      private CompType thisCompType;
      private Loading thisLoad;
 
+     /// <summary>
+     /// Number of lines in a .gas file (the layout saveGas and writeLoad use), as in GasLoad.
+     /// </summary>
+     private static int fieldCount = 72;
+
+     /// <summary>
+     /// Gas factors CalcFactors fits for a mix. Each maps to the meter's Gas_ item of the same
+     /// name: Rg, Az [0..1], Ak, AMu and BPr [0..6].
+     /// </summary>
+     public class GasFactors
+     {
+         public double Rg;
+         public double[] Az = new double[2];
+         public double[] Ak = new double[7];
+         public double[] AMu = new double[7];
+         public double[] BPr = new double[7];
+     }
+
      private ToolTip ToolTip0;
 
         private ToolTip ToolTip1;

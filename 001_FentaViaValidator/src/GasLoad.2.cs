@@ -126,25 +126,21 @@ namespace FentaVia.Validator
         public void localList()
         {
             localgas.Items.Clear();
-            string[] files = Directory.GetFiles("C:\\FentaVia\\640i\\gas");
+            string[] files = Directory.GetFiles("C:/FentaVia/640i/gas");
 
             foreach (string file in files)
             {
-                // File names are read as name.type.version; "Air.qMix.v2" gives "Air" with "qMix
-                // (v2)". Any type other than qMix is listed as qTherm.
+                // File names are read as name.type.version; "Air.640i.v2" gives "Air" with "qTherm
+                // (v2)". qMix files are not listed: they are encrypted and reach the meter only
+                // through GasComp, which decrypts them and takes a credit.
                 string[] name = Path.GetFileName(file).Split('.');
+                if (name.Length > 1 && name[1] == "qMix")
+                    continue;
 
                 localgas.Items.Add(name[0]);
                 try
                 {
-                    if (name[1] == "qMix")
-                    {
-                        localgas.Items[localgas.Items.Count - 1].SubItems.Add("qMix" + " (" + name[2] + ")");
-                    }
-                    else
-                    {
-                        localgas.Items[localgas.Items.Count - 1].SubItems.Add("qTherm" + " (" + name[2] + ")");
-                    }
+                    localgas.Items[localgas.Items.Count - 1].SubItems.Add("qTherm" + " (" + name[2] + ")");
                 }
                 catch (IndexOutOfRangeException)
                 {
@@ -211,7 +207,7 @@ namespace FentaVia.Validator
                 // Only ftp URIs are fetched. Any other scheme returns silently with no message.
                 if (newUri.Scheme != Uri.UriSchemeFtp)
                     return;
-                string gasDir = Path.GetFullPath("C:\\FentaVia\\640i\\gas\\");
+                string gasDir = Path.GetFullPath("C:/FentaVia/640i/gas/");
                 // The file name comes from the remote listing. Resolving it and requiring the
                 // result to stay under the gas folder stops names such as "..\x" from writing
                 // outside it.
@@ -284,7 +280,7 @@ namespace FentaVia.Validator
                     string[] fileArray = newFile.Split('.');
                     bool skipFile = false;
 
-                    string[] checkFiles = Directory.GetFiles("C:\\FentaVia\\640i\\gas");
+                    string[] checkFiles = Directory.GetFiles("C:/FentaVia/640i/gas");
                     foreach (string files in checkFiles)
                     {
                         string[] fileName = Path.GetFileName(files).Split('.');
@@ -402,7 +398,7 @@ namespace FentaVia.Validator
                     }
                 }
                 // Subitem 2 holds the full file name built by localList.
-                string path = "C:\\FentaVia\\640i\\gas\\" + localgas.SelectedItems[0].SubItems[2].Text;
+                string path = "C:/FentaVia/640i/gas/" + localgas.SelectedItems[0].SubItems[2].Text;
                 gasData = File.ReadAllLines(path);
                 Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
                 thisLoad = new Loading(0);

@@ -249,7 +249,7 @@ namespace FentaVia.Validator
                 remgas.Items[i].Remove();
             }
             Cursor.Current = Cursors.WaitCursor;
-            string[] localgasList = Directory.GetFiles(@"C:\FentaVia\640i\gas");
+            string[] localgasList = Directory.GetFiles(@"C:/FentaVia/640i/gas");
             worker.RunWorkerAsync();
             string[] temp = GetDirectory("ftp://ftp.meter-vendor.example/gas/", "FTP_USER", "FTP_PASSWORD");
 
@@ -543,7 +543,7 @@ namespace FentaVia.Validator
             {
                 foreach (ListViewItem lg in localgas.SelectedItems)
                 {
-                    file = @"C:\FentaVia\640i\gas\" + lg.SubItems[2].Text.ToString();
+                    file = @"C:/FentaVia/640i/gas/" + lg.SubItems[2].Text.ToString();
                     PushFile(file, "ftp://ftp.meter-vendor.example/gas/", "FTP_USER", "FTP_PASSWORD");
                 }
                 remgas.Clear();
@@ -668,7 +668,7 @@ namespace FentaVia.Validator
                 }
 
                 newVer = 1;
-                string[] localgasList = Directory.GetFiles(@"C:\FentaVia\640i\gas");
+                string[] localgasList = Directory.GetFiles(@"C:/FentaVia/640i/gas");
                 for (int i = 0; i < localgasList.Length; i++)
                 {
                     if (localgasList[i].IndexOf(GasNameTextBox.Text) > 0)
@@ -677,7 +677,7 @@ namespace FentaVia.Validator
                     }
                 }
 
-                saveFileDialog1.InitialDirectory = @"C:\FentaVia\640i\gas";
+                saveFileDialog1.InitialDirectory = @"C:/FentaVia/640i/gas";
                 saveFileDialog1.Filter = "gas files (*.gas)|*.gas|All files (*.*)|*.*";
                 saveFileDialog1.FilterIndex = 1;
                 saveFileDialog1.RestoreDirectory = true;

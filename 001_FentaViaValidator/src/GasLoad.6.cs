@@ -31,15 +31,15 @@ namespace FentaVia.Validator
                 inProg--;
             }
 
-            String[] files = System.IO.Directory.GetFiles("C:\\FentaVia\\640i\\gas");
+            String[] files = System.IO.Directory.GetFiles("C:/FentaVia/640i/gas");
             string newFileName = "";
             if (BTextBox8.Text.Length < 9)
             {
-                newFileName = "C:\\FentaVia\\640i\\gas\\" + gasIndex.SelectedItem.ToString().Split('-')[1].Trim() + ".640i.v" + Version.Text + ".gas";
+                newFileName = "C:/FentaVia/640i/gas/" + gasIndex.SelectedItem.ToString().Split('-')[1].Trim() + ".640i.v" + Version.Text + ".gas";
             }
             else
             {
-                newFileName = "C:\\FentaVia\\640i\\gas\\" + gasIndex.SelectedItem.ToString().Split('-')[1].Trim() + ".qMix.v" + Version.Text + ".gas";
+                newFileName = "C:/FentaVia/640i/gas/" + gasIndex.SelectedItem.ToString().Split('-')[1].Trim() + ".qMix.v" + Version.Text + ".gas";
             }
             try
             {
@@ -188,7 +188,7 @@ namespace FentaVia.Validator
                 DialogResult dResult = MessageBox.Show("Do you want to delete " + localgas.SelectedItems[0].SubItems[0].Text + "?", "Delete Local Gas", MessageBoxButtons.YesNo);
                 if (dResult == System.Windows.Forms.DialogResult.Yes)
                 {
-                    string delFile = "C:\\FentaVia\\640i\\gas\\" + localgas.SelectedItems[0].SubItems[2].Text;
+                    string delFile = "C:/FentaVia/640i/gas/" + localgas.SelectedItems[0].SubItems[2].Text;
                     System.IO.File.Delete(delFile);
                     localList();
                 }
@@ -233,7 +233,8 @@ namespace FentaVia.Validator
         private void bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             thisLoad.Close();
-            MessageBox.Show(gasIndex.SelectedItem.ToString().Split('-')[1].Trim() + " has been successfully loaded into meter. Activate using the Dial-A-Gas menu.");
+            // gasData[0] is the name just written to the slot; the combo still shows the old one.
+            MessageBox.Show(gasData[0] + " has been successfully loaded into meter. Activate using the Dial-A-Gas menu.");
         }
         #endregion
 

@@ -359,9 +359,11 @@ namespace FentaVia.Validator
         private void GasLoad_Load(object sender, EventArgs e)
         {
             // The local gas folder is created on first use so that localList can enumerate it.
-            if (!Directory.Exists(@"C:\FentaVia\640i\gas"))
+            // The folder's paths use '/': under Mono, MONO_IOMAP maps backslashes only where a
+            // file is opened, not in folder calls, File.Exists, Move or Delete; Windows takes both.
+            if (!Directory.Exists(@"C:/FentaVia/640i/gas"))
             {
-                Directory.CreateDirectory(@"C:\FentaVia\640i\gas");
+                Directory.CreateDirectory(@"C:/FentaVia/640i/gas");
             }
 
             localList();

@@ -19,22 +19,15 @@ namespace FentaVia.Validator
     public class HordInfo : Form
     {
         /// <summary>
-        /// Baselines for the editable fields, as last reported by the meter. Each stays null until
-        /// its reply arrives, and every change check compares against these.
+        /// Baselines for the editable fields, as last reported by the meter. Each starts empty, as
+        /// its box does, until its reply arrives, and every change check compares against these.
         /// </summary>
-        string sPass;
-        string sSerial;
-        string sTag;
-        string sMan;
-        string sCal;
-        string sCalDue;
-        private const int WM_LBUTTONDOWN = 0x00000201;
-        private const int WM_LBUTTONUP = 0x00000202;
-        /// <summary>
-        /// PostMessage queues the message and returns without waiting for it to be handled.
-        /// </summary>
-        [DllImport("user32.dll", SetLastError = false)]
-        static extern bool PostMessage(IntPtr hWnd, int msg, int wParam, int lParam);
+        string sPass = "";
+        string sSerial = "";
+        string sTag = "";
+        string sMan = "";
+        string sCal = "";
+        string sCalDue = "";
         /// <summary>
         /// Every read and write in this dialog goes through this meter.
         /// </summary>
@@ -349,17 +342,10 @@ namespace FentaVia.Validator
         }
         private void openCal(DateTimePicker datepick)
         {
-            // The picker is only 21 px wide and sits under the picture box. For that width the
-            // point lands 11 px in, on the dropdown button.
-            int relative_x = datepick.Width - 10; //10px in from the right edge is on the dropdown button
-            int relative_y = datepick.Height / 2;
-            // Packs a client point as lParam: x in the low word, y in the high word. For a 21 x 20
-            // picker, x = 11 and y = 10, so lParam = 11 + 10 * 65536 = 655371.
-            int lParam = relative_x + (relative_y * 0x10000); //0x10000 is 2^16, which shifts relative_y into the high word; then we add it. 
-            // Posting a button-down and then a button-up at that point simulates a click, which
-            // opens the calendar. wParam 1 is MK_LBUTTON, marking the left button as held.
-            PostMessage(datepick.Handle, WM_LBUTTONDOWN, 1, lParam);
-            PostMessage(datepick.Handle, WM_LBUTTONUP, 1, lParam);
+            // The picker sits under the picture box. F4 on the focused picker opens its calendar,
+            // without user32 (which Mono lacks).
+            datepick.Focus();
+            SendKeys.Send("{F4}");
         }
 
         private void dateTimePicker1_MouseDown(object sender, MouseEventArgs e)

@@ -401,8 +401,8 @@ namespace FentaVia.Validator
         }
 
         /// <summary>
-        /// Matches by exact string, so the box must read exactly like the table entry, e.g.
-        /// "2.0670" and not "2.067". Other is selected first and replaced by any match. Setting
+        /// Matches the box against the table entry as written or in the box's four-decimal form, e.g.
+        /// "28.5000" for "28.500000". Other is selected first and replaced by any match. Setting
         /// SelectedIndex from code does not raise SelectionChangeCommitted, so this never rewrites
         /// the diameter box.
         /// </summary>
@@ -413,7 +413,7 @@ namespace FentaVia.Validator
                 pipeScheduleCB.SelectedIndex = 21;
                 for (int i = 0; i < 21; i++)
                 {
-                    if (HordPipeDiameterTextBox.Text == pipeSizes[i, 1] && HordPipeDiamUnitsCB.SelectedIndex == 0)
+                    if ((HordPipeDiameterTextBox.Text == pipeSizes[i, 1] || HordPipeDiameterTextBox.Text == Convert.ToDouble(pipeSizes[i, 1]).ToString("f4")) && HordPipeDiamUnitsCB.SelectedIndex == 0)
                     {
                         pipeScheduleCB.SelectedIndex = i;
                     }
@@ -424,7 +424,7 @@ namespace FentaVia.Validator
                 pipeScheduleCB.SelectedIndex = 16;
                 for (int i = 0; i < 16; i++)
                 {
-                    if (HordPipeDiameterTextBox.Text == DinpipeSizes[i, 1] && HordPipeDiamUnitsCB.SelectedIndex == 0)
+                    if ((HordPipeDiameterTextBox.Text == DinpipeSizes[i, 1] || HordPipeDiameterTextBox.Text == Convert.ToDouble(DinpipeSizes[i, 1]).ToString("f4")) && HordPipeDiamUnitsCB.SelectedIndex == 0)
                     {
                         pipeScheduleCB.SelectedIndex = i;
                     }

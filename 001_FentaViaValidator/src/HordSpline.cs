@@ -1055,7 +1055,7 @@ namespace FentaVia.Validator
             {
                 tbName = "MeasuredTextBox" + (i + 1).ToString();
                 TB = (TextBox)TBHandles[tbName];
-                if (i != spl)
+                if (i != 0)
                 {
                     cLib.SetTextBox(TB, measuredValues[i] + "", "f4");
                 }
@@ -1081,7 +1081,7 @@ namespace FentaVia.Validator
             {
                 tbName = "ActualTextBox" + (i + 1).ToString();
                 TB = (TextBox)TBHandles[tbName];
-                if (i != spl)
+                if (i != 0)
                 {
                     cLib.SetTextBox(TB, actualValues[i] + "", "f4");
                 }
@@ -1333,8 +1333,13 @@ namespace FentaVia.Validator
             FentaVia.EventSupport.PacketEventParser.getInstance().PacketPlt1Event -= new MeterDelegate(meter_PacketPlot1Event);
 
             FentaVia.EventSupport.RuntimeEventParser.getInstance().RuntimeFlowEvent -= new MeterDelegate(RuntimeEventHandler);
-            FentaVia.EventSupport.RuntimeEventParser.getInstance().RuntimePresEvent -= new MeterDelegate(RuntimeEventHandler);
-            FentaVia.EventSupport.RuntimeEventParser.getInstance().RuntimeTempEvent -= new MeterDelegate(RuntimeEventHandler);            
+            FentaVia.EventSupport.UserEventParser.getInstance().UserGuniEvent -= new MeterDelegate(UserEventHandler);
+            FentaVia.EventSupport.UserEventParser.getInstance().UserTemiEvent -= new MeterDelegate(UserEventHandler);
+            FentaVia.EventSupport.UserEventParser.getInstance().UserPrsiEvent -= new MeterDelegate(UserEventHandler);
+            FentaVia.EventSupport.ConditionsEventParser.getInstance().ConditionsStandardTempEvent -= new MeterDelegate(ConditionsEventHandler);
+            FentaVia.EventSupport.ConditionsEventParser.getInstance().ConditionsStandardTuidEvent -= new MeterDelegate(ConditionsEventHandler);
+            FentaVia.EventSupport.ConditionsEventParser.getInstance().ConditionsStandardPressureEvent -= new MeterDelegate(ConditionsEventHandler);
+            FentaVia.EventSupport.ConditionsEventParser.getInstance().ConditionsStandardPuidEvent -= new MeterDelegate(ConditionsEventHandler);
             FentaVia.EventSupport.GasEventParser.getInstance().GasZeroCutoffEvent -= new MeterDelegate(GasEventHandler);
             FentaVia.EventSupport.PacketEventParser.getInstance().PacketCal1Event -= new MeterDelegate(meter_PacketCal1Event);
             FentaVia.EventSupport.MeterConstantsEventParser.getInstance().MeterConstantsAGasEvent -= new MeterDelegate(ConstantsEventHandler);
@@ -2081,9 +2086,10 @@ private void meter_PacketPlot1Event(Object sender, RS232.MeterEventArgs e)
 
         /// <summary>
         /// impSpline is static and is cleared before the modal Import dialog opens. A non-empty
-        /// value afterwards is read as rows of "measured TAB actual". Only the first nine rows are
-        /// used (cases 0 to 8), and row 10 and beyond are ignored. Nothing is sent to the meter
-        /// until Save M/A or Enter.
+        /// value afterwards is read as rows of "measured TAB actual". The first ten rows are used
+        /// (cases 0 to 9), rows without a TAB (such as the empty last line of a spreadsheet paste)
+        /// are skipped, and row 11 and beyond are ignored. Nothing is sent to the meter until
+        /// Save M/A or Enter.
         /// </summary>
         private void importBTN_Click(object sender, EventArgs e)
         {
@@ -2097,6 +2103,8 @@ private void meter_PacketPlot1Event(Object sender, RS232.MeterEventArgs e)
                 string[] spline = HordSpline.impSpline.Replace("\r", "").Split('\n');
                 for (int i = 0; i < spline.Length; i++)
                 {
+                    if (spline[i].IndexOf('\t') < 0)
+                        continue;
                     switch (i)
                     {
                         case 0:
@@ -2142,6 +2150,11 @@ private void meter_PacketPlot1Event(Object sender, RS232.MeterEventArgs e)
                         case 8:
                             this.MeasuredTextBox9.Text = spline[i].Split('\t')[0];
                             this.ActualTextBox9.Text = spline[i].Split('\t')[1];
+                            break;
+
+                        case 9:
+                            this.MeasuredTextBox10.Text = spline[i].Split('\t')[0];
+                            this.ActualTextBox10.Text = spline[i].Split('\t')[1];
                             break;
                     }
                 }

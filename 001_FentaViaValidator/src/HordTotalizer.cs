@@ -17,7 +17,7 @@ namespace FentaVia.Validator {
     /// <summary>
     /// Baselines for change detection. -1 or "" means no reply has arrived yet. The first reply of
     /// each kind sets the baseline, and later replies (including the one-second polling) only
-    /// refresh the controls. Save writes a field only when its control differs from this baseline.
+    /// refresh the controls, except the polled total (see the Totl case). Save writes a field only when its control differs from this baseline.
     /// </summary>
     int iTot = -1;
     int iPulse = -1;
@@ -215,8 +215,9 @@ namespace FentaVia.Validator {
         case "Totl":
           
           // The baseline is formatted with four decimals so it matches the text box's "f4" text.
-          // For example, "12.5" becomes "12.5000".
-          if(sFlow == "")
+          // For example, "12.5" becomes "12.5000". The polled total moves the baseline along
+          // while the box is unedited, so a running total alone does not show Save.
+          if(sFlow == "" || sFlow == cLib.GetTextBoxText(this.HordTotalizerTotal))
             sFlow = String.Format("{0:F4}", Convert.ToDecimal(strval));
           cLib.SetTextBox(this.HordTotalizerTotal, strval, "f4");
           break;

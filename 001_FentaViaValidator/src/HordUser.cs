@@ -618,8 +618,9 @@ namespace FentaVia.Validator
                         // This loop pumps messages with the form disabled until GasEventHandler
                         // sets dGuni back to 0. On newer firmware only the slot 3 Flsc reply does
                         // that; on older firmware any handled Flsc reply does. If no such reply is
-                        // handled, the loop does not end.
-                        while (dGuni == -1) { Application.DoEvents(); }
+                        // handled, the loop gives up after 20 s.
+                        DateTime dEnd = DateTime.Now.AddSeconds(20);
+                        while (dGuni == -1 && DateTime.Now < dEnd) { Application.DoEvents(); }
                         this.Enabled = true;
                     }
                 }

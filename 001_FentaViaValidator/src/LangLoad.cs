@@ -177,7 +177,7 @@ namespace FentaVia.Validator
             locallang.HeaderStyle = ColumnHeaderStyle.None;
             string[] sType;
 
-            string[] Filepaths = Directory.GetFiles("C:\\FentaVia\\640i\\lang");
+            string[] Filepaths = Directory.GetFiles("C:/FentaVia/640i/lang");
             foreach (String sFile in Filepaths)
             {
                 // Names are split on dots and need at least three parts. "A.b.C" is shown as "A
@@ -248,7 +248,7 @@ namespace FentaVia.Validator
                     return;
                 }
 
-                string baseDir = Path.GetFullPath(@"C:\FentaVia\640i\lang\");
+                string baseDir = Path.GetFullPath(@"C:/FentaVia/640i/lang/");
                 string localPath = Path.GetFullPath(Path.Combine(baseDir, file));
                 // The resolved path must stay inside the language folder and must name a file. A
                 // name such as "..\x" resolves one level up and fails the prefix test. An empty
@@ -330,11 +330,20 @@ namespace FentaVia.Validator
             }
             Cursor.Current = Cursors.WaitCursor;
             string[] files;
-            files = Directory.GetFiles("C:\\FentaVia\\640i\\lang");
+            files = Directory.GetFiles("C:/FentaVia/640i/lang");
             // The worker only animates a progress window while GetDirectory blocks this thread.
             // CancelAsync ends that animation once the listing returns or throws.
             worker.RunWorkerAsync();
-            string[] sNames2 = GetDirectory("ftp://ftp.langserver.example/lang", "<ftp-user>", "<ftp-password>");            
+            string[] sNames2 = new string[0];
+            try
+            {
+                sNames2 = GetDirectory("ftp://ftp.langserver.example/lang", "<ftp-user>", "<ftp-password>");
+            }
+            catch (WebException ex)
+            {
+                worker.CancelAsync();
+                MessageBox.Show(ex.Message, "Download Error");
+            }
             worker.CancelAsync();
             int iCount = 0;
             foreach (string Txt in sNames2)
@@ -366,9 +375,11 @@ namespace FentaVia.Validator
         {
             // Directory.GetFiles throws on a missing folder, so the folder is created before the
             // first listing.
-            if (!Directory.Exists("C:\\FentaVia\\640i\\lang"))
+            // The folder's paths use '/': under Mono, MONO_IOMAP maps backslashes only where a
+            // file is opened, not in folder calls, File.Exists, Move or Delete; Windows takes both.
+            if (!Directory.Exists("C:/FentaVia/640i/lang"))
             {
-                Directory.CreateDirectory("C:\\FentaVia\\640i\\lang");
+                Directory.CreateDirectory("C:/FentaVia/640i/lang");
             }
             localList();
         }
@@ -393,7 +404,7 @@ namespace FentaVia.Validator
                     bool bSkip = false;
 
                     string[] files;
-                    files = Directory.GetFiles("C:\\FentaVia\\640i\\lang");
+                    files = Directory.GetFiles("C:/FentaVia/640i/lang");
                     foreach (string sFile in files)
                     {
                         string Fname = Path.GetFileName(sFile);
@@ -457,7 +468,7 @@ namespace FentaVia.Validator
                 {
                     LangIndex = langIndex.SelectedIndex;
                     // locallang has MultiSelect off, so SelectedItems[0] is the item of the loop.
-                    string sPath = "C:\\FentaVia\\640i\\lang\\" + locallang.SelectedItems[0].SubItems[1].Text;
+                    string sPath = "C:/FentaVia/640i/lang/" + locallang.SelectedItems[0].SubItems[1].Text;
                     // The file needs at least fieldCount lines. Only the first fieldCount lines
                     // are sent, and any extra lines are ignored.
                     if(File.ReadAllLines(sPath).Length<fieldCount)
@@ -592,7 +603,7 @@ namespace FentaVia.Validator
             {
                 foreach (ListViewItem Itext in locallang.SelectedItems)
                 {
-                    sName = "C:\\FentaVia\\640i\\lang\\" + Itext.SubItems[1].Text.ToString();
+                    sName = "C:/FentaVia/640i/lang/" + Itext.SubItems[1].Text.ToString();
                     PushFile(sName, "ftp://ftp.langserver.example/lang/", "<ftp-user>", "<ftp-password>");
                 }
                 // Clear drops the column too, so it is rebuilt before PerformClick lists the

@@ -144,6 +144,28 @@ namespace FentaVia.Validator
             ToolTip6.Active = false;
             ToolTip7.Active = false;
         }
+        private void MainMenu_HelpButtonClicked(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            // Cancelling keeps the form out of the help cursor mode, so the title-bar help button
+            // only toggles the tooltips.
+            e.Cancel = true;
+            MainMenu_HelpRequested(sender, null);
+        }
+        private void MainMenu_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+            if (iTool == 0)
+            {
+                AddToolTips();
+                iTool = 1;
+                this.Cursor = Cursors.Help;
+            }
+            else
+            {
+                RemToolTips();
+                iTool = 0;
+                this.Cursor = Cursors.Default;
+            }
+        }
         public void syncAll()
         {
             //Setup packetSource
@@ -251,7 +273,7 @@ namespace FentaVia.Validator
                                 case "[8]": // qID
                                     try
                                     {
-                                        qID = Convert.ToInt16((Convert.ToDouble(out_data)));
+                                        qID = Convert.ToInt32((Convert.ToDouble(out_data)));
                                     }
                                     catch (Exception mcex)
                                     {
@@ -373,7 +395,7 @@ namespace FentaVia.Validator
             if (value < 0)
             {
                 tens = Math.Pow(10, Math.Floor(Math.Log10(Math.Abs(value))) + 1);
-                return ((-1 * tens) * Math.Round(value / tens, digit)).ToString();
+                return (tens * Math.Round(value / tens, digit)).ToString();
             }
             else
             {

@@ -448,7 +448,7 @@ namespace FentaVia.Validator
 
                 if (qFlag != 2)//if no key
                 {
-                    (new qKey(mt, qMixOnly)).Show();
+                    (new CallaLor.qKey1(mt, qMixOnly)).Show();
                 }
                 else
                 {
@@ -553,10 +553,90 @@ namespace FentaVia.Validator
 
         }
 
+        private void CalFunctionSelectorCB_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // The first entries are the user selector's, in the same order: its dispatch opens
+            // them. The factory forms follow.
+            if (CalFunctionSelectorCB.SelectedIndex < 17 - noPipe)
+            {
+                FunctionSelectorCB.SelectedIndex = -1;
+                FunctionSelectorCB.SelectedIndex = CalFunctionSelectorCB.SelectedIndex;
+            }
+            if (CalFunctionSelectorCB.SelectedIndex == 17 - noPipe)
+            {
+                (new HordPressureChannel(mt)).Show();
+                this.Enabled = false;
+            }
+            if (CalFunctionSelectorCB.SelectedIndex == 18 - noPipe)
+            {
+                (new HordTempChannel(mt)).Show();
+                this.Enabled = false;
+            }
+            if (CalFunctionSelectorCB.SelectedIndex == 19 - noPipe)
+            {
+                (new HordTempControl(mt)).Show();
+                this.Enabled = false;
+            }
+            if (CalFunctionSelectorCB.SelectedIndex == 20 - noPipe)
+            {
+                (new HordTotalizer(mt)).Show();
+                this.Enabled = false;
+            }
+            if (CalFunctionSelectorCB.SelectedIndex == 21 - noPipe)
+            {
+                (new HordSpline(mt)).Show();
+                this.Enabled = false;
+            }
+            if (CalFunctionSelectorCB.SelectedIndex == 22 - noPipe)
+            {
+                button1_Click_2(sender, e);
+            }
+            if (CalFunctionSelectorCB.SelectedIndex == 23 - noPipe)
+            {
+                (new LangLoad(mt)).Show();
+                this.Enabled = false;
+            }
+        }
+
+        private void FunctionSelectorCB_DrawItem(object sender, DrawItemEventArgs e)
+        {
+            // The selectors are owner-drawn: each entry is drawn here or the list shows blank.
+            if (e.Index < 0)
+                return;
+            e.DrawBackground();
+            using (Brush textBrush = new SolidBrush(e.ForeColor))
+            {
+                e.Graphics.DrawString(((ComboBox)sender).Items[e.Index].ToString(), e.Font, textBrush, e.Bounds);
+            }
+            e.DrawFocusRectangle();
+        }
+
+        private void CalFunctionSelectorCB_DrawItem(object sender, DrawItemEventArgs e)
+        {
+            FunctionSelectorCB_DrawItem(sender, e);
+        }
+
+        private void FunctionSelectorCB_KeyPress(object sender, KeyPressEventArgs e)
+        {
+
+        }
+
         private void QuitMainFormBT_Click(object sender, EventArgs e)
         {
             mt.Close();
             this.Close();
+        }
+
+        private void MainMenu_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // The meter's queue threads are foreground threads: left running they keep the
+            // process alive after the window is gone.
+            mt.Close();
+        }
+
+        private void MainMenu_FormClosed(object sender, FormClosedEventArgs e)
+        {
+
         }
 
         private void GraphBTN_Click(object sender, EventArgs e)
@@ -624,6 +704,43 @@ namespace FentaVia.Validator
         private void AlarmSetUpButton_MouseLeave(object sender, EventArgs e)
         {
             AlarmSetUpButton.Image = imageList1.Images["ButtonImageRed_139_25.jpg"];
+        }
+
+        private void ValidationBTN_Click(object sender, EventArgs e)
+        {
+            FunctionSelectorCB.SelectedIndex = -1;
+            FunctionSelectorCB.SelectedIndex = 6 - noPipe;
+        }
+
+        private void ValidationBTN_MouseHover(object sender, EventArgs e)
+        {
+            ValidationBTN.Image = imageList1.Images["ButtonImage_Green_139_25.jpg"];
+        }
+
+        private void ValidationBTN_MouseLeave(object sender, EventArgs e)
+        {
+            ValidationBTN.Image = imageList1.Images["ButtonImageRed_139_25.jpg"];
+        }
+
+        private void MeterTuneSpanBTN_Click(object sender, EventArgs e)
+        {
+            FunctionSelectorCB.SelectedIndex = -1;
+            FunctionSelectorCB.SelectedIndex = 7 - noPipe;
+        }
+
+        private void MeterTuneSpanBTN_MouseHover(object sender, EventArgs e)
+        {
+            MeterTuneSpanBTN.Image = imageList1.Images["ButtonImage_Green_139_25.jpg"];
+        }
+
+        private void MeterTuneSpanBTN_MouseLeave(object sender, EventArgs e)
+        {
+            MeterTuneSpanBTN.Image = imageList1.Images["ButtonImageRed_139_25.jpg"];
+        }
+
+        private void PipeSizeButton_EnabledChanged(object sender, EventArgs e)
+        {
+
         }
 
         protected void MainMenu_Closing(object sender, System.ComponentModel.CancelEventArgs e)
@@ -784,6 +901,57 @@ namespace FentaVia.Validator
             }
 }
 
+        private void HordTotalizerTotal_TextChanged(object sender, EventArgs e)
+        {
+            FlowTatalizerLBL.Text = HordTotalizerTotal.Text + " " + TotalizerUnitTB.Text;
+        }
+
+        private void basicFlowFlowTextBox_TextChanged(object sender, EventArgs e)
+        {
+            basicFlowTextBox_TextChanged(sender, e);
+        }
+
+        private void basicFlowTempTextBox_TextChanged(object sender, EventArgs e)
+        {
+            TempandUnitsLBL.Text = basicFlowTempTextBox.Text + " " + basicTempTextBox.Text;
+        }
+
+        private void basicTempTextBox_TextChanged(object sender, EventArgs e)
+        {
+            basicFlowTempTextBox_TextChanged(sender, e);
+        }
+
+        private void PressureUnitLBL_TextChanged(object sender, EventArgs e)
+        {
+            PressAndUnitsLBL.Text = PressureRuntimeTB.Text + " " + PressureUnitLBL.Text;
+        }
+
+        private void PipeUnitLBL_TextChanged(object sender, EventArgs e)
+        {
+            HordPipeDiameterTextBox_TextChanged(sender, e);
+        }
+
+        private void FlowUserFullScaleTB_TextChanged(object sender, EventArgs e)
+        {
+            FlowFullScalesLBL.Text = "FULL SCALE: " + FlowUserFullScaleTB.Text + " " + FlowUnitsOutputTB.Text;
+        }
+
+        private void PressureUnitHiLBL_TextChanged(object sender, EventArgs e)
+        {
+            AlarmUnitsActive();
+        }
+
+        private void PressureUnitLoLBL_TextChanged(object sender, EventArgs e)
+        {
+            AlarmUnitsActive();
+        }
+
+        private void HordAlarmModeTextBox_TextChanged(object sender, EventArgs e)
+        {
+            currentAlarmMode = Convert.ToInt32(HordAlarmModeTextBox.Text);
+            AlarmsAnyActive();
+        }
+
         #region Spline
         public void SplineEventHandler(Object sender, MeterEventArgs e)
         {
@@ -920,8 +1088,8 @@ namespace FentaVia.Validator
                         if (FunctionSelectorCB.Items[0].ToString() == "Dial-A-Pipe")
                         {
                             FunctionSelectorCB.Items.RemoveAt(0);
+                            FunctionSelectorCB.Location = new Point(FunctionSelectorCB.Location.X,(int)Convert.ToInt16(FunctionSelectorCB.Location.Y * 1.884));
                         }
-                        FunctionSelectorCB.Location = new Point(FunctionSelectorCB.Location.X,(int)Convert.ToInt16(FunctionSelectorCB.Location.Y * 1.884));
                     }
                     else
                     {
@@ -952,6 +1120,30 @@ namespace FentaVia.Validator
             }
         }
 
+        private void serialComboBox_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            // A port picked by the user: from now on a connect shows its progress window.
+            // "qMix only" works without a meter and offers the mix selector.
+            portSet = 1;
+            qMixOnly = serialComboBox.Text == "qMix only" ? 1 : 0;
+            qmixCB.Visible = qMixOnly == 1;
+            qmixCB.Enabled = qMixOnly == 1;
+        }
+
+        private void timerforSerialPort_Tick(object sender, EventArgs e)
+        {
+            // New entries go to the end, so the chosen one (a port or a typed address) keeps its
+            // index and no reconnect is raised.
+            ports = SerialPort.GetPortNames();
+            foreach (string port in ports)
+            {
+                if (!serialComboBox.Items.Contains(port))
+                    serialComboBox.Items.Add(port);
+            }
+            if (!serialComboBox.Items.Contains("qMix only"))
+                serialComboBox.Items.Add("qMix only");
+        }
+
         private void TimerSerialPortBlink_Tick(object sender, EventArgs e)
         {
             if (CaliDateTextBox.Text == "")
@@ -979,6 +1171,86 @@ namespace FentaVia.Validator
         }
 
         private void FactoryFsTBActualTextBox_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void VersionTextBox_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void AlarmStatusLBL_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void AlarmStatusLBL_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void FlowTatalizerLBL_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void FlowLabel_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void FlowLabel_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void label24_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void pendingSerialTB_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void LowAlarmUnitsTB_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void HiAlarmUnitsTB_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void statusBar1_PanelClick(object sender, StatusBarPanelClickEventArgs e)
+        {
+
+        }
+
+        private void progressBar1_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void pictureBox1_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Pass_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+
+        }
+
+        private void CaliPointsTextBox_TextChanged(object sender, EventArgs e)
         {
 
         }
@@ -1057,6 +1329,15 @@ namespace FentaVia.Validator
             }
         }
         #endregion DataWriteToScratch 
+        private void Flowtimer_Tick(object sender, EventArgs e)
+        {
+            // MainMenuTimer_Tick polls everything but the flow, which is read here.
+            if (iTimer == 0)
+            {
+                mt.ReadMeter("Runt", ";Flow");
+            }
+        }
+
         private void InitializeMyTimer()
         {
             timerStatusBar.Interval = 260;
@@ -1101,6 +1382,31 @@ namespace FentaVia.Validator
         private void FlowLowAlarmTB_TextChanged(object sender, EventArgs e)
         {
             AlarmsAnyActive();
+        }
+
+        private void AlarmsAnyActive()
+        {
+            // The display panel names the mode of the active alarm, the alarm group its limits.
+            if (HordAlarmActiveTextBox.Text == "Off" || HordAlarmActiveTextBox.Text == "")
+            {
+                ActiveAlarmsLBL.Text = "NO ACTIVE ALARM";
+                AlarmActiveLBL.Text = "";
+            }
+            else
+            {
+                ActiveAlarmsLBL.Text = AlarmModeIndex;
+                AlarmActiveLBL.Text = "Low: " + FlowLowAlarmTB.Text + "  High: " + FlowHighAlarmTB.Text;
+            }
+        }
+
+        private void AlarmBlinkertimerBlack_Tick(object sender, EventArgs e)
+        {
+            AlarmStatusLBL.ForeColor = Color.Black;
+        }
+
+        private void AlarmBlinkertimerRed_Tick(object sender, EventArgs e)
+        {
+            AlarmStatusLBL.ForeColor = Color.Red;
         }
     }
 

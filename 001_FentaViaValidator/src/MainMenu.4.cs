@@ -48,6 +48,39 @@ namespace FentaVia.Validator {
         private void worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
             thisProg2.Close();
         }
+
+        /// <summary>
+        /// Factory mode with gas slot 0 empty ("None-1"): fetches Air from the gas library as
+        /// GasLoad does and writes its 42 fields to slot 0 while the worker shows its progress.
+        /// </summary>
+        private void LoadAir() {
+            string[] fields = { "Az", "Ak", "AMu", "BPr", "b" };
+            int[] counts = { 2, 7, 7, 7, 17 };
+            worker.RunWorkerAsync();
+            try {
+                System.Net.NetworkCredential login = new System.Net.NetworkCredential("640i", "<FTP_PASSWORD>");
+                System.Net.FtpWebRequest list = (System.Net.FtpWebRequest)System.Net.WebRequest.Create("ftp://ftp.gasfiles.example/gas/");
+                list.Method = System.Net.WebRequestMethods.Ftp.ListDirectory;
+                list.Credentials = login;
+                string air = Array.Find(new StreamReader(list.GetResponse().GetResponseStream()).ReadToEnd().Split('\r', '\n'), f => f.StartsWith("Air."));
+                System.Net.WebClient client = new System.Net.WebClient();
+                client.Credentials = login;
+                Array.Copy(client.DownloadString("ftp://ftp.gasfiles.example/gas/" + air).Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None), gasData, gasData.Length);
+                mt.WriteMeter("Gas_", ";[0];Name;" + gasData[0]);
+                mt.WriteMeter("Gas_", ";[0];Rg;" + gasData[1]);
+                int n = 2;
+                for (int k = 0; k < fields.Length; k++) {
+                    for (int j = 0; j < counts[k]; j++)
+                        mt.WriteMeter("Gas_", ";[0];" + fields[k] + ";[" + j + "];" + gasData[n++]);
+                }
+                mt.WriteMeter("Spln", ";[0];Span;1.0");
+                noAir = 0;
+            }
+            catch (Exception ex) {
+                MessageBox.Show("Air could not be loaded into gas slot 0. " + ex.Message, "Load Air");
+            }
+            worker.CancelAsync();
+        }
         #endregion
         
         #region buttonclick methods  -- These are all of the button click branch functions that branch the new forms
@@ -64,6 +97,17 @@ namespace FentaVia.Validator {
         }
 
         public void closeUpdate() { Enabled = true; }
+
+        /// <summary>
+        /// The port window's choice: listed in serialComboBox and selected, which opens the meter
+        /// (serialComboBox_SelectedIndexChanged).
+        /// </summary>
+        public void setPort(string port) {
+            if (!serialComboBox.Items.Contains(port))
+                serialComboBox.Items.Add(port);
+            portSet = 1;
+            serialComboBox.SelectedItem = port;
+        }
         #endregion
 
         #region MixSIP methods
@@ -71,11 +115,11 @@ namespace FentaVia.Validator {
             // Put the caption back after a pick so the box keeps its label.
             qmixCB.Text = "qMix Gas Composition";
 
-            // A qFlag of 2 opens GasComp directly; any other value opens qKey.
+            // A qFlag of 2 opens GasComp directly; any other value opens the qMix key dialog (qKey1).
             if (qFlag == 2)
                 new GasComp(mt, qMixOnly).Show();
             else 
-                new qKey(mt, qMixOnly).Show();
+                new CallaLor.qKey1(mt, qMixOnly).Show();
         }
         #endregion
 

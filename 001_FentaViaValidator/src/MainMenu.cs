@@ -241,6 +241,27 @@ namespace FentaVia.Validator
             // The restart flag is cleared before it is tested below, so the test sees 0 here.
             Program.iRestart = 0;
             mt=new I640RS232.Meter();
+            // Each parser binds only to the first meter it is given: bind all of them to this
+            // one before the subscriptions below ask for them with getInstance().
+            AlarmEventParser.getInstance(mt);
+            ConditionsEventParser.getInstance(mt);
+            DisplayEventParser.getInstance(mt);
+            ErrorEventParser.getInstance(mt);
+            GasEventParser.getInstance(mt);
+            InfoEventParser.getInstance(mt);
+            MathEventParser.getInstance(mt);
+            MeterConstantsEventParser.getInstance(mt);
+            OutDACEventParser.getInstance(mt);
+            PacketEventParser.getInstance(mt);
+            PipeEventParser.getInstance(mt);
+            PressureChannelEventParser.getInstance(mt);
+            RuntimeEventParser.getInstance(mt);
+            SplineEventParser.getInstance(mt);
+            TempChannelEventParser.getInstance(mt);
+            TempControlEventParser.getInstance(mt);
+            TotalizerEventParser.getInstance(mt);
+            UserEventParser.getInstance(mt);
+            UtilEventParser.getInstance(mt);
             // Must run before any control is touched; every control field is null until
             // InitializeComponent creates it.
             InitializeComponent();

@@ -485,7 +485,7 @@ namespace FentaVia.Validator {
 			// Every handler attached for this form is detached here, because the parsers are
 			// singletons that outlive the form and would otherwise keep calling into a closed
 			// form.
-			FentaVia.EventSupport.MeterConstantsEventParser.getInstance().MeterConstantsCEvent -= new MeterDelegate(ConstantsEventHandler);
+			FentaVia.EventSupport.MeterConstantsEventParser.getInstance().MeterConstantsCGasEvent -= new MeterDelegate(ConstantsEventHandler);
 			FentaVia.EventSupport.AlarmEventParser.getInstance().AlarmActvEvent -= new MeterDelegate(AlarmEventHandler);
 			FentaVia.EventSupport.PressureChannelEventParser.getInstance().PressureChannelEnabEvent -= new MeterDelegate(PressureChannelEventHandler);
 			FentaVia.EventSupport.PressureChannelEventParser.getInstance().PressureChannelXdcrEvent -= new MeterDelegate(PressureChannelEventHandler);
@@ -521,6 +521,7 @@ namespace FentaVia.Validator {
 			FentaVia.EventSupport.InfoEventParser.getInstance().InfoMdudEvent -= new MeterDelegate(InfoEventGenericParser);
 			FentaVia.EventSupport.InfoEventParser.getInstance().InfoMmadEvent -= new MeterDelegate(InfoEventGenericParser);
 			FentaVia.EventSupport.InfoEventParser.getInstance().InfoMpcvEvent -= new MeterDelegate(InfoEventGenericParser);
+			FentaVia.EventSupport.InfoEventParser.getInstance().InfoTypeEvent -= new MeterDelegate(InfoEventGenericParser);
 			FentaVia.EventSupport.TempControlEventParser.getInstance().TempControlIEvent -= new MeterDelegate(TempControlEventHandler);
 			FentaVia.EventSupport.PipeEventParser.getInstance().PipeDiamEvent -= new MeterDelegate(PipeEventHandler);
 			FentaVia.EventSupport.PipeEventParser.getInstance().PipeDuidEvent -= new MeterDelegate(PipeEventHandler);
@@ -537,6 +538,7 @@ namespace FentaVia.Validator {
 			if (thisProg != null){
 				thisProg.Close();
 			}
+			readProg.Close();
 			// The main menu is disabled while this form is open and is enabled again here.
 			Application.OpenForms["MainMenu"].Enabled = true;
 		}

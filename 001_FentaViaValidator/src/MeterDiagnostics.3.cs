@@ -56,13 +56,12 @@ namespace FentaVia.Validator
 
                     seconds = 20 * 60;
 
-                    // A cancel only undoes the meter command and stops the timers; the result
-                    // label keeps whatever it showed before.
+                    // A cancel only undoes the meter command and stops the running countdown
+                    // (timerStopTemp); the result label keeps whatever it showed before.
                     if (iCancel == 1)
                     {
                         mt.WriteMeter("Util", ";Dacs;V;0");
-                        timerValidTemp.Stop();
-                        timerValidTempDiff.Stop();
+                        timerStopTemp.Stop();
                     }
                     else
                     {
@@ -81,8 +80,7 @@ namespace FentaVia.Validator
                         }
                         else
                         {
-                            timerValidTemp.Stop();
-                            timerValidTempDiff.Stop();
+                            timerStopTemp.Stop();
                             ValidateTempBTN.BackColor = Color.Red;
                             TemperatureValidationLBL.Text = "Failed";
                             TemperatureValidationLBL.BackColor = Color.Red;

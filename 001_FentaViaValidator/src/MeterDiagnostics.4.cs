@@ -254,12 +254,15 @@ namespace FentaVia.Validator
         /// </summary>
         private void SaveValidCal_Click(object sender, EventArgs e)
         {
-            string path0 = @"C:\640i iTerm Validation\";
+            // The backslashes become the system's separator, so the folder created is the one the
+            // file goes to: under Mono (MONO_IOMAP maps only the file's path, not the folder's)
+            // that is "C:/640i iTerm Validation/" below the current directory.
+            string path0 = @"C:\640i iTerm Validation\".Replace('\\', Path.DirectorySeparatorChar);
             if (!Directory.Exists(path0))
                 Directory.CreateDirectory(path0);
             // The serial number is used as the file name without checks, so an empty serial gives
             // ".txt" and characters not allowed in a path make the write throw.
-            String path = @"C:\640i iTerm Validation\" + SerialNumberTextBox.Text + ".txt";
+            String path = path0 + SerialNumberTextBox.Text + ".txt";
 
             if (!File.Exists(path))
             {
@@ -334,11 +337,11 @@ namespace FentaVia.Validator
                     strW.WriteLine("");
                     if (ToatalizerPassedChkBox.Checked == true)
                     {
-                        strW.WriteLine("\t Alarm Relay Test:  " + ToatalizerPassedChkBox.Text);
+                        strW.WriteLine("\t Totalizer Relay Test:  " + ToatalizerPassedChkBox.Text);
                     }
                     if (ToatalizerFailedChkBox.Checked == true)
                     {
-                        strW.WriteLine("\t Alarm Relay Test:  " + ToatalizerFailedChkBox.Text);
+                        strW.WriteLine("\t Totalizer Relay Test:  " + ToatalizerFailedChkBox.Text);
                     }
                 }
             }
@@ -420,18 +423,18 @@ namespace FentaVia.Validator
             {
                 // Index 49 follows the same rule as 47, so a stale result can be carried over from
                 // a previous save.
-                ValidationData[49] = "\t Pulse Totalizer Relay Test:  " + ToatalizerPassedChkBox.Text;
+                ValidationData[49] = "\t Totalizer Relay Test:  " + ToatalizerPassedChkBox.Text;
             }
             if (ToatalizerFailedChkBox.Checked == true)
             {
-                ValidationData[49] = "\t Pulse Totalizer Relay Test:  " + ToatalizerFailedChkBox.Text;
+                ValidationData[49] = "\t Totalizer Relay Test:  " + ToatalizerFailedChkBox.Text;
             }
-            saveFileDialog1.Filter = "lang files (*.txt)|*.cali|All files (*.*)|*.*";
+            saveFileDialog1.Filter = "Text files (*.txt)|*.txt|All files (*.*)|*.*";
               
             saveFileDialog1.FilterIndex = 1;
             saveFileDialog1.RestoreDirectory = true;
 
-            // The dialog proposes "<serial>.txt" regardless of the selected filter.
+            // The dialog proposes "<serial>.txt", which the first filter (*.txt) shows.
             saveFileDialog1.FileName = SerialNumberTextBox.Text + ".txt";
 
             DialogResult stats = saveFileDialog1.ShowDialog();

@@ -72,11 +72,11 @@ namespace FentaVia.Validator
         {
             // Closes only when the value equals the maximum exactly. The timer is stopped first so
             // further ticks don't increment a closed bar.
-            thisProg.Increment();
-            if (thisProg.getVal() == thisProg.getMax())
+            readProg.Increment();
+            if (readProg.getVal() == readProg.getMax())
             {
                 timerStatusBar.Stop();
-                thisProg.Close();
+                readProg.Close();
 
             }
         }

@@ -27,6 +27,9 @@ namespace FentaVia.Validator
         private ToolImage7 tool7;
         private ToolImage9 tool9;
         private Progress thisProg;
+        // The opening "Reading Meter..." window has its own field, so a 4/20 mA or pressure test
+        // started while it is still open (thisProg) is not the one the opening timer closes.
+        private Progress readProg;
         public static int iParent, iCancel;
 
         private TextBox basicFlowTextBox;
@@ -399,8 +402,8 @@ namespace FentaVia.Validator
 
             // The progress window is shown before the reads go out, and timerStatusBar advances it
             // every 150 ms.
-            thisProg = new Progress(75, "Reading Meter...");
-            thisProg.Show();
+            readProg = new Progress(75, "Reading Meter...");
+            readProg.Show();
 
             timerStatusBar.Interval = 150;
             timerStatusBar.Tick += new System.EventHandler(this.IncreaseProgressBar);
@@ -443,6 +446,8 @@ namespace FentaVia.Validator
             mt.ReadMeter("Info", ";Fwdt");
             mt.ReadMeter("Info", ";Fwtm");
             mt.ReadMeter("Info", ";Tag");
+            // Fills hordUptimeTB (InfoEventGenericParser's "Time" case), printed as Up Time.
+            mt.ReadMeter("Info", ";Time");
             mt.ReadMeter("Info", ";Mdud");
             mt.ReadMeter("Info", ";Mmad");
             mt.ReadMeter("Info", ";Mpcv");
@@ -474,24 +479,15 @@ namespace FentaVia.Validator
             Stopwatch stopWatch = new Stopwatch();
 
             // Int32.Parse throws FormatException if the designer text of these boxes is not a
-            // plain integer.
+            // plain integer. Nothing changes these values here, so the leftover waits on them
+            // (which could never end once entered) are gone.
             int flowAllowablePercentage = Int32.Parse(FlowAllowablePercentageTB.Text);
             int flowDiff = Int32.Parse(FlowDiffTB.Text);
-
-            while (flowDiff < flowAllowablePercentage)
-            {
-                Thread.Sleep(1);
-            }
 
             int tempAllowablePercentage = Int32.Parse(TempAllowablePercentageTB.Text);
             int tempDiff = Int32.Parse(TempDiffTB.Text);
 
             stopWatch.Start();
-
-            while (tempAllowablePercentage < tempDiff)
-            {
-                Thread.Sleep(1);
-            }
 
             // "d" gives the short date pattern of the current culture, so the text differs from
             // one machine to another.

@@ -18,8 +18,8 @@ namespace FentaVia.Validator
     {
         private I640RS232.Meter mt = null;
         /// <summary>
-        /// On/Off baseline per gas, -1 until the first Actv reply. With single-gas firmware, the
-        /// active gas's state always lives in iTot1, whatever gasIndex is.
+        /// On/Off baseline per gas, -1 until the first Actv reply. With single-gas firmware, only the
+        /// active gas's slot is filled.
         /// </summary>
         private int iTot1 = -1;
         private int iTot2 = -1;
@@ -27,7 +27,7 @@ namespace FentaVia.Validator
         private int iTot4 = -1;
         /// <summary>
         /// Pulse width baseline per gas, stored as a combo index rather than the meter value, -1
-        /// until the first Widt reply. Single-gas firmware keeps the active gas in iPulse0.
+        /// until the first Widt reply. Single-gas firmware fills only the active gas's slot.
         /// </summary>
         private int iPulse0 = -1;
         private int iPulse1 = -1;
@@ -473,9 +473,8 @@ namespace FentaVia.Validator
                     }
                     cLib.SetSelectComboBoxIndex(this.forceTotalizerRelayCB, Convert.ToInt16(val));
                     break;
-                // Unnumbered reply from single-gas firmware. It fills the active gas's box, but
-                // the baseline always goes to sPulse0, because that is where Save compares and
-                // stores it.
+                // Unnumbered reply from single-gas firmware. It fills the active gas's box and that
+                // gas's baseline, where anyChange and Save compare and store it.
                 case "Buck":
                     if (gasIndex == 0)
                     {
@@ -487,25 +486,25 @@ namespace FentaVia.Validator
                     }
                     else if (gasIndex == 1)
                     {
-                        if (sPulse0 == "N/A")
+                        if (sPulse1 == "N/A")
                         {
-                            sPulse0 = val;
+                            sPulse1 = val;
                         }
                         cLib.SetTextBox(this.HordTotalizerBucketTextBox2, val);
                     }
                     else if (gasIndex == 2)
                     {
-                        if (sPulse0 == "N/A")
+                        if (sPulse2 == "N/A")
                         {
-                            sPulse0 = val;
+                            sPulse2 = val;
                         }
                         cLib.SetTextBox(this.HordTotalizerBucketTextBox3, val);
                     }
                     else if (gasIndex == 3)
                     {
-                        if (sPulse0 == "N/A")
+                        if (sPulse3 == "N/A")
                         {
-                            sPulse0 = val;
+                            sPulse3 = val;
                         }
                         cLib.SetTextBox(this.HordTotalizerBucketTextBox4, val);
                     }
@@ -614,7 +613,7 @@ namespace FentaVia.Validator
                             cLib.SetTextBox(this.HordTotalizerPulseWidth, i.ToString());
                         }
 
-                        // The single-gas baseline goes to iPulse0 for every gasIndex, and it holds
+                        // The single-gas baseline goes to the active gas's iPulse slot, and it holds
                         // the mapped combo index.
                         if (this.iPulse0 == -1)
                         {
@@ -642,9 +641,9 @@ namespace FentaVia.Validator
                             cLib.SetTextBox(this.HordTotalizerPulseWidth2, i.ToString());
                         }
 
-                        if (this.iPulse0 == -1)
+                        if (this.iPulse1 == -1)
                         {
-                            this.iPulse0 = Convert.ToInt16(i);
+                            this.iPulse1 = Convert.ToInt16(i);
                         }
                     }
                     else if (gasIndex == 2)
@@ -668,9 +667,9 @@ namespace FentaVia.Validator
                             cLib.SetTextBox(this.HordTotalizerPulseWidth3, i.ToString());
                         }
 
-                        if (this.iPulse0 == -1)
+                        if (this.iPulse2 == -1)
                         {
-                            this.iPulse0 = Convert.ToInt16(i);
+                            this.iPulse2 = Convert.ToInt16(i);
                         }
                     }
                     else if (gasIndex == 3)
@@ -694,9 +693,9 @@ namespace FentaVia.Validator
                             cLib.SetTextBox(this.HordTotalizerPulseWidth4, i.ToString());
                         }
 
-                        if (this.iPulse0 == -1)
+                        if (this.iPulse3 == -1)
                         {
-                            this.iPulse0 = Convert.ToInt16(i);
+                            this.iPulse3 = Convert.ToInt16(i);
                         }
                     }
                     break;
@@ -834,7 +833,7 @@ namespace FentaVia.Validator
                 case "Totl4":
                     cLib.SetTextBox(this.HordTotalizerTotal4, MainMenu.SigFig(val));
                     break;
-                // With single-gas firmware, the active gas's On/Off baseline is always iTot1.
+                // With single-gas firmware, the active gas's On/Off baseline goes to its own iTot slot.
                 case "Actv":
                     if (this.gasIndex == 0)
                     {
@@ -846,25 +845,25 @@ namespace FentaVia.Validator
                     }
                     else if (this.gasIndex == 1)
                     {
-                        if (iTot1 == -1)
+                        if (iTot2 == -1)
                         {
-                            iTot1 = Convert.ToInt16(val);
+                            iTot2 = Convert.ToInt16(val);
                         }
                         cLib.SetSelectComboBoxIndex(this.hordTotalzierStatusCB2, Convert.ToInt16(val));
                     }
                     else if (this.gasIndex == 2)
                     {
-                        if (iTot1 == -1)
+                        if (iTot3 == -1)
                         {
-                            iTot1 = Convert.ToInt16(val);
+                            iTot3 = Convert.ToInt16(val);
                         }
                         cLib.SetSelectComboBoxIndex(this.hordTotalzierStatusCB3, Convert.ToInt16(val));
                     }
                     else if (this.gasIndex == 3)
                     {
-                        if (iTot1 == -1)
+                        if (iTot4 == -1)
                         {
-                            iTot1 = Convert.ToInt16(val);
+                            iTot4 = Convert.ToInt16(val);
                         }
                         cLib.SetSelectComboBoxIndex(this.hordTotalzierStatusCB4, Convert.ToInt16(val));
                     }
@@ -913,8 +912,9 @@ namespace FentaVia.Validator
                     break;
 
                     // A lock value of 0 disables all four status combos, so On/Off cannot be
-                    // changed; any other value enables them. The check box is labelled "Totalizer
-                    // Unlocked", and Save writes 1 when it is checked.
+                    // changed; any other value enables those whose gas the constructor left enabled
+                    // (its units-per-pulse box). The check box is labelled "Totalizer Unlocked", and
+                    // Save writes 1 when it is checked.
                     case "Lock":
                     if (this.iLock == -1)
                     {
@@ -929,10 +929,10 @@ namespace FentaVia.Validator
                     }
                     else
                     {
-                        cLib.SetCBEnable(this.hordTotalzierStatusCB, true);
-                        cLib.SetCBEnable(this.hordTotalzierStatusCB2, true);
-                        cLib.SetCBEnable(this.hordTotalzierStatusCB3, true);
-                        cLib.SetCBEnable(this.hordTotalzierStatusCB4, true);
+                        cLib.SetCBEnable(this.hordTotalzierStatusCB, HordTotalizerBucketTextBox.Enabled);
+                        cLib.SetCBEnable(this.hordTotalzierStatusCB2, HordTotalizerBucketTextBox2.Enabled);
+                        cLib.SetCBEnable(this.hordTotalzierStatusCB3, HordTotalizerBucketTextBox3.Enabled);
+                        cLib.SetCBEnable(this.hordTotalzierStatusCB4, HordTotalizerBucketTextBox4.Enabled);
                     }
                     cLib.SetCheckBoxCheckedStatus(totalizerLockCB, Convert.ToInt16(val));
                     break;
@@ -1393,7 +1393,7 @@ namespace FentaVia.Validator
                 else
                 {
                     // Single-gas firmware: at most three writes (Actv, Buck, Widt) for the active
-                    // gas, compared with and stored into the slot-0 baselines.
+                    // gas, compared with and stored into that gas's baselines.
                     thisProg = new Progress(7, "Updating Totalizer Settings...");
                     thisProg.Show();
                     if (gasIndex == 0)
@@ -1426,17 +1426,17 @@ namespace FentaVia.Validator
                     }
                     else if (gasIndex == 1)
                     {
-                        if (iTot1 != hordTotalzierStatusCB2.SelectedIndex)
+                        if (iTot2 != hordTotalzierStatusCB2.SelectedIndex)
                         {
                             mt.WriteMeter("Totz", ";Actv;" + hordTotalzierStatusCB2.SelectedIndex.ToString());
                             thisProg.Increment();
                         }
-                        if (HordTotalizerBucketTextBox2.Text != sPulse0)
+                        if (HordTotalizerBucketTextBox2.Text != sPulse1)
                         {
                             mt.WriteMeter("Totz", ";Buck;" + HordTotalizerBucketTextBox2.Text);
                             thisProg.Increment();
                         }
-                        if (iPulse0 != HordTotalizerPulseWidthCB2.SelectedIndex)
+                        if (iPulse1 != HordTotalizerPulseWidthCB2.SelectedIndex)
                         {
                             if (HordTotalizerPulseWidthCB2.SelectedIndex == 0)
                             {
@@ -1448,23 +1448,23 @@ namespace FentaVia.Validator
                             }
                             thisProg.Increment();
                         }
-                        this.iTot1 = hordTotalzierStatusCB2.SelectedIndex;
-                        this.iPulse0 = HordTotalizerPulseWidthCB2.SelectedIndex;
-                        this.sPulse0 = HordTotalizerBucketTextBox2.Text;
+                        this.iTot2 = hordTotalzierStatusCB2.SelectedIndex;
+                        this.iPulse1 = HordTotalizerPulseWidthCB2.SelectedIndex;
+                        this.sPulse1 = HordTotalizerBucketTextBox2.Text;
                     }
                     else if (gasIndex == 2)
                     {
-                        if (iTot1 != hordTotalzierStatusCB3.SelectedIndex)
+                        if (iTot3 != hordTotalzierStatusCB3.SelectedIndex)
                         {
                             mt.WriteMeter("Totz", ";Actv;" + hordTotalzierStatusCB3.SelectedIndex.ToString());
                             thisProg.Increment();
                         }
-                        if (HordTotalizerBucketTextBox3.Text != sPulse0)
+                        if (HordTotalizerBucketTextBox3.Text != sPulse2)
                         {
                             mt.WriteMeter("Totz", ";Buck;" + HordTotalizerBucketTextBox3.Text);
                             thisProg.Increment();
                         }
-                        if (iPulse0 != HordTotalizerPulseWidthCB3.SelectedIndex)
+                        if (iPulse2 != HordTotalizerPulseWidthCB3.SelectedIndex)
                         {
                             if (HordTotalizerPulseWidthCB3.SelectedIndex == 0)
                             {
@@ -1477,23 +1477,23 @@ namespace FentaVia.Validator
 
                             thisProg.Increment();
                         }
-                        this.iTot1 = hordTotalzierStatusCB3.SelectedIndex;
-                        this.iPulse0 = HordTotalizerPulseWidthCB3.SelectedIndex;
-                        this.sPulse0 = HordTotalizerBucketTextBox3.Text;
+                        this.iTot3 = hordTotalzierStatusCB3.SelectedIndex;
+                        this.iPulse2 = HordTotalizerPulseWidthCB3.SelectedIndex;
+                        this.sPulse2 = HordTotalizerBucketTextBox3.Text;
                     }
                     else if (gasIndex == 3)
                     {
-                        if (iTot1 != hordTotalzierStatusCB4.SelectedIndex)
+                        if (iTot4 != hordTotalzierStatusCB4.SelectedIndex)
                         {
                             mt.WriteMeter("Totz", ";Actv;" + hordTotalzierStatusCB4.SelectedIndex.ToString());
                             thisProg.Increment();
                         }
-                        if (HordTotalizerBucketTextBox4.Text != sPulse0)
+                        if (HordTotalizerBucketTextBox4.Text != sPulse3)
                         {
                             mt.WriteMeter("Totz", ";Buck;" + HordTotalizerBucketTextBox4.Text);
                             thisProg.Increment();
                         }
-                        if (iPulse0 != HordTotalizerPulseWidthCB4.SelectedIndex)
+                        if (iPulse3 != HordTotalizerPulseWidthCB4.SelectedIndex)
                         {
                             if (HordTotalizerPulseWidthCB4.SelectedIndex == 0)
                             {
@@ -1505,9 +1505,9 @@ namespace FentaVia.Validator
                             }
                             thisProg.Increment();
                         }
-                        this.iTot1 = hordTotalzierStatusCB4.SelectedIndex;
-                        this.iPulse0 = HordTotalizerPulseWidthCB4.SelectedIndex;
-                        this.sPulse0 = HordTotalizerBucketTextBox4.Text;
+                        this.iTot4 = hordTotalzierStatusCB4.SelectedIndex;
+                        this.iPulse3 = HordTotalizerPulseWidthCB4.SelectedIndex;
+                        this.sPulse3 = HordTotalizerBucketTextBox4.Text;
                     }
                 }
                 

@@ -4,8 +4,8 @@ using System.Windows.Forms;
 namespace FentaVia.Validator
 {
     /// <summary>
-    /// Startup class: builds one meter object, then runs the main form on the STA thread until that
-    /// form closes.
+    /// Startup class: runs the main form (which builds the meter) on the STA thread until that form
+    /// closes.
     /// </summary>
     static class Program
     {
@@ -20,8 +20,6 @@ namespace FentaVia.Validator
 
         static void Main(string[] args)
         {
-            I640RS232.Meter mt=new I640RS232.Meter();
-
             // Run blocks here until MainMenu closes; this call provides the message loop that all
             // of the form's timers and events need.
             Application.Run(new MainMenu());

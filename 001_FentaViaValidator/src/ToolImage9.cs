@@ -19,8 +19,8 @@ namespace FentaVia.Validator
         //********************************************************************************
         private MeterDiagnostics thisparent;
         private Button button1;
-        private Label timerStopTempLBL;
-        private ProgressBar progressBar1;
+        protected Label timerStopTempLBL;
+        protected ProgressBar progressBar1;
         private Label label2;
         private IContainer components = null;
 

@@ -38,7 +38,7 @@ namespace FentaVia.Validator
                  remgas.Items[i].Remove();
              }
              System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
-            string[] filePaths = Directory.GetFiles(@"C:\FentaVia\640i\gas"); 
+            string[] filePaths = Directory.GetFiles(@"C:/FentaVia/640i/gas"); 
             
              worker.RunWorkerAsync();
 
@@ -148,7 +148,7 @@ namespace FentaVia.Validator
                    return; 
                }
 
-               string gasDir = Path.GetFullPath(@"C:\FentaVia\640i\gas\");
+               string gasDir = Path.GetFullPath(@"C:/FentaVia/640i/gas/");
                string localPath = Path.GetFullPath(Path.Combine(gasDir, file));
                if (!localPath.StartsWith(gasDir, StringComparison.OrdinalIgnoreCase))
                {
@@ -235,7 +235,7 @@ namespace FentaVia.Validator
                     {
                         remgasfile = remitem.SubItems[1].Text.ToString();
 
-                        string[] filePaths = Directory.GetFiles(@"C:\FentaVia\640i\gas");
+                        string[] filePaths = Directory.GetFiles(@"C:/FentaVia/640i/gas");
 
                         string[] remname = remgasfile.Split('.');
 

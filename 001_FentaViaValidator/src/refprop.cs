@@ -47,7 +47,7 @@ namespace FentaVia.Validator
         public static extern double TPRHOdll(ref double TK, ref double PKPA, double[] X, ref Int64 KPH, ref Int64 KGUESS, ref double RHO, ref Int64 ierr, char[] HERR, Int64 LengthHERR);
 
         [DllImport("sierra.dll", SetLastError = true)]
-        public static extern void TRNPRPdll(ref double TK, ref double RHOMOLL, double[] X, ref double ETA, ref double TCX, ref Int64 ierr, char[] herr, Int64 LengthHERR);
+        public static extern void TRNPRPdll(ref double TK, ref double RHOMOLL, double[] X, ref double ETA, ref double TCX, ref Int64 ierr, [In, Out] char[] herr, Int64 LengthHERR);
 
         [DllImport("sierra.dll", SetLastError = true)]
         public static extern void CVCPdll(ref double TK, ref double RHOMOLL, double[] X, ref double CVJMOLK, ref double CPJMOLK);
@@ -59,7 +59,7 @@ namespace FentaVia.Validator
         public static extern void THERM2dll(ref double TK, ref double RHOMOLL, double[] X, ref double PKPA, ref double UJMOL, ref double HJMOL, ref double SJMOLK, ref double CVJMOLK, ref double CPJMOLK, ref double OMEGA, ref double Z, ref double HJTKKPA, ref double aH, ref double G, ref double xkappa, ref double beta, ref double dPdD, ref double d2PdD2, ref double dPdT, ref double dDdT, ref double dDdP, ref double spare1, ref double spare2, ref double spare3, ref double spare4);
 
         [DllImport("sierra.dll", SetLastError = true)]
-        public static extern void TPFLSHdll(ref double t, ref double p, double[] x, ref double d, ref double dl, ref double dv, double[] xliq, double[] xvap, ref double q, ref double e, ref double h, ref double s, ref double cv, ref double cp, ref double w, ref long ierr, char[] herr, long errormessagelength);
+        public static extern void TPFLSHdll(ref double t, ref double p, double[] x, ref double d, ref double dl, ref double dv, double[] xliq, double[] xvap, ref double q, ref double e, ref double h, ref double s, ref double cv, ref double cp, ref double w, ref long ierr, [In, Out] char[] herr, long errormessagelength);
 
         [DllImport("sierra.dll", SetLastError = true)]
         public static extern void SETAGAdll(ref long ierr, char[] herr, long LengthHERR);
@@ -158,31 +158,27 @@ namespace FentaVia.Validator
                     x = comp;
                 }
 
-                if (ierr != 0)
-                {
-                    CheckStatus(ierr, HERR_ch, "XMOLEdll");
-                }
-
                 TPFLSHdll(ref tk, ref pkpa, x, ref rhomoll, ref rholiq, ref rhovap, xliq, xvap, ref vaporquality, ref ujmol, ref hjmol, ref sjmolk, ref cvjmolk, ref cpjmolk, ref wsound, ref ierrDll, hrf, len);
 
-                if (ierr != 0)
+                // Each call reports through its own ierrDll and message buffer hrf; a failed call
+                // ends here with its message, as a failed SETUPdll does.
+                if (ierrDll != 0)
                 {
-                    CheckStatus(ierr, HERR_ch, "TPFLSHdll");
+                    CheckStatus((int)ierrDll, hrf, "TPFLSHdll");
+                    val[5] = new string(hrf).TrimEnd('\0', ' ');
+                    return val;
                 }
 
                 THERM2dll(ref tk, ref rhomoll, x, ref pkpa, ref ujmol, ref hjmol, ref sjmolk, ref cvjmolk, ref cpjmolk, ref omega, ref z, ref hjtkkpa, ref ah, ref g, ref xkappa, ref beta, ref dpdd, ref d2pdd2, ref dpdt, ref dddt, ref dddp, ref spare1, ref spare2, ref spare3, ref spare4);
 
-                if (ierr != 0)
-                {
-                    CheckStatus(ierr, HERR_ch, "THERM2dll");
-                }
-
                 rho = rhomoll * wmol;
                 TRNPRPdll(ref tk, ref rhomoll, x, ref eta, ref tcx, ref ierrDll, hrf, len);
 
-                if (ierr != 0)
+                if (ierrDll != 0)
                 {
-                    CheckStatus(ierr, HERR_ch, "TRNPRPdll");
+                    CheckStatus((int)ierrDll, hrf, "TRNPRPdll");
+                    val[5] = new string(hrf).TrimEnd('\0', ' ');
+                    return val;
                 }
 
                 eta = eta / 1e+06;

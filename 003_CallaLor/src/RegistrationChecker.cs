@@ -41,9 +41,9 @@ namespace CallaLor
             {
                 Registry.CurrentUser.CreateSubKey("Software\\SytaRa\\");
                 Registry.CurrentUser.OpenSubKey("Software\\SytaRa\\", true)
-                                            .SetValue(appID.ToString(), DateTime.Today, RegistryValueKind.String);
+                                            .SetValue(appID.ToString(), DateTime.Today.ToString(), RegistryValueKind.String);
                 Registry.CurrentUser.OpenSubKey("Software\\SytaRa\\", true)
-                                            .SetValue(appID.ToString() + "-today", DateTime.Today, RegistryValueKind.String);
+                                            .SetValue(appID.ToString() + "-today", DateTime.Today.ToString(), RegistryValueKind.String);
 
                 myKeys = Registry.CurrentUser.OpenSubKey("Software\\SytaRa", true);
             }
@@ -52,9 +52,9 @@ namespace CallaLor
                 if (myKeys.GetValue(appID.ToString()) == null)
                 {
                     Registry.CurrentUser.OpenSubKey("Software\\SytaRa\\", true)
-                                            .SetValue(appID.ToString(), DateTime.Today, RegistryValueKind.String);
+                                            .SetValue(appID.ToString(), DateTime.Today.ToString(), RegistryValueKind.String);
                     Registry.CurrentUser.OpenSubKey("Software\\SytaRa\\", true)
-                                            .SetValue(appID.ToString()+"-today", DateTime.Today, RegistryValueKind.String);
+                                            .SetValue(appID.ToString()+"-today", DateTime.Today.ToString(), RegistryValueKind.String);
                 }
                 else
                 {
@@ -82,7 +82,7 @@ namespace CallaLor
                     else if (registerDays >= 1)
                     {
                         Registry.CurrentUser.OpenSubKey("Software\\SytaRa\\", true)
-                            .SetValue(appID.ToString() + "-today", DateTime.Today, RegistryValueKind.String);
+                            .SetValue(appID.ToString() + "-today", DateTime.Today.ToString(), RegistryValueKind.String);
                     }
 
                     if (registerDays < 1)
@@ -102,11 +102,17 @@ namespace CallaLor
                 }
 
 
-                if (myKeys.GetValue("key") != null)
+                string serial = myKeys.GetValue("key") == null ? "" : Base62To10(myKeys.GetValue("key").ToString()).ToString();
+                if (serial.Length >= 15)
                 {
                     result = 1;
-                    string serial = Base62To10(myKeys.GetValue("key").ToString()).ToString().Substring(9, 6);
-                    WebResponse objResponse = WebRequest.Create("http://ws.activation.example/app/activate/?ClientID=" + serial + "&SoftwareCode=" + thisApp).GetResponse();
+                    try
+                    {
+                        WebResponse objResponse = WebRequest.Create("http://ws.activation.example/app/activate/?ClientID=" + serial.Substring(9, 6) + "&SoftwareCode=" + thisApp).GetResponse();
+                    }
+                    catch (WebException)
+                    {
+                    }
                     return result;
                 }
 

@@ -403,7 +403,9 @@ namespace I640RS232
                         {
                             // Each queued command opens a new TCP connection, sends the command,
                             // does one read, and closes the connection. The bytes received, less the
-                            // terminating CR, are queued as the reply.
+                            // terminating CR, are queued as the reply. The read already waits for the
+                            // meter, so no further pause is added: one command per loop (200 ms),
+                            // as on the serial route, keeps up with the main window's polling.
                             System.Net.Sockets.TcpClient socket = new System.Net.Sockets.TcpClient();
                             socket.Connect(((RS232)mf232).ipAddress, ((RS232)mf232).ipPort);
                             System.Net.Sockets.NetworkStream stream = socket.GetStream();
@@ -418,7 +420,6 @@ namespace I640RS232
                             byte[] reply = new byte[num];
                             Array.Copy(rxBuf, reply, num);
                             ((RS232)mf232).mReceiveQueue.Enqueue(reply);
-                            System.Threading.Thread.Sleep(100);
                         }
                         catch (Exception ex)
                         {

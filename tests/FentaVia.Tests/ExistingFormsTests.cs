@@ -1,0 +1,365 @@
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using FentaVia.EventSupport;
+using FentaVia.Validator;
+using I640RS232;
+using Xunit;
+using MainMenu = FentaVia.Validator.MainMenu;
+using Timer = System.Windows.Forms.Timer;
+
+namespace FentaVia.Tests
+{
+    /// <summary>
+    /// The settings forms the main window opens (issue 5), each on the UI thread with the main
+    /// window's meter, against the stand-in; then the faults mended in them.
+    /// </summary>
+    public class ExistingFormsTests
+    {
+        private static Form Show(Func<Form> make)
+        {
+            return App.OnUi(() => { Form f = make(); f.Show(); return f; });
+        }
+
+        private static T C<T>(Form form, string name) where T : Control
+        {
+            return App.OnUi(() => (T)form.Controls.Find(name, true)[0]);
+        }
+
+        private static object F(Form form, string field)
+        {
+            return form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>Runs a private handler as its control's event does (on the UI thread when called there).</summary>
+        private static void Call(Form form, string handler, EventArgs e = null)
+        {
+            App.OnUi(() => form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, e }));
+        }
+
+        private static bool Shows(Control c, string text)
+        {
+            return App.WaitFor(() => App.OnUi(() => c.Text) == text);
+        }
+
+        /// <summary>
+        /// Sets a box's text (a combo takes value as its index), runs the handler the user's key-up
+        /// or commit runs (if any), and presses the button.
+        /// </summary>
+        private static void Edit(Form form, string control, string value, string handler, string button)
+        {
+            App.OnUi(() =>
+            {
+                Control c = C<Control>(form, control);
+                if (c is ComboBox) ((ComboBox)c).SelectedIndex = int.Parse(value);
+                else c.Text = value;
+                if (handler != null) Call(form, handler);
+                C<Button>(form, button).PerformClick();
+            });
+        }
+
+        /// <summary>
+        /// Opens the form, waits until control shows the stand-in's value as shown, edits it (or
+        /// edited) to value and saves, and waits until the stand-in holds value under key. Puts
+        /// back after.
+        /// </summary>
+        private static void ShowsAndSaves(Func<Form> make, string control, string shown, string handler, string button, string key, string value, string edited = null)
+        {
+            string seeded = App.StandIn.Get(key);
+            Form form = Show(make);
+            try
+            {
+                Assert.True(Shows(C<Control>(form, control), shown));
+                Edit(form, edited ?? control, value, handler, button);
+                Assert.True(App.WaitFor(() => App.StandIn.Get(key) == value), key + " = " + App.StandIn.Get(key));
+            }
+            finally
+            {
+                App.OnUi(() => form.Close());
+                App.StandIn.Set(key, seeded);
+            }
+        }
+
+        /// <summary>Closes every message box as it appears (a UI timer); stop the timer after.</summary>
+        private static Timer AnswerMessageBoxes()
+        {
+            return App.OnUi(() =>
+            {
+                Timer t = new Timer { Interval = 300 };
+                t.Tick += (s, e) => { foreach (Form m in Application.OpenForms.Cast<Form>().ToList()) if (m.GetType().Name.Contains("MessageBox")) m.Close(); };
+                t.Start();
+                return t;
+            });
+        }
+
+        [Fact]
+        public void HordPipeShowsTheScheduleAndSavesTheDiameter()
+        {
+            ShowsAndSaves(() => new HordPipe(App.Meter), "HordPipeDiameterTextBox", "4.0260", "HordPipeDiameterTextBox_KeyUp", "SaveDiameter", "Pipe;Diam", "6.0650");
+        }
+
+        [Fact]
+        public void HordUserSavesTheFlowUnit()
+        {
+            ShowsAndSaves(() => new HordUser(App.Meter), "HordGasNameCB", "Air", "HordUserGasUnitCB_SelectionChangeCommitted", "SaveUnits", "User;Guni", "1", "HordUserGasUnitCB");
+        }
+
+        [Fact]
+        public void MultiTotalizerSavesTheUnitsPerPulse()
+        {
+            ShowsAndSaves(() => new MultiTotalizer(App.Meter), "HordTotalizerBucketTextBox4", App.StandIn.Get("Totz;Buck4"), "HordTotalizerBucketTextBox_KeyUp", "SaveButton", "Totz;Buck1", "5", "HordTotalizerBucketTextBox");
+        }
+
+        [Fact]
+        public void HordConditionsSavesTheStandardTemperature()
+        {
+            ShowsAndSaves(() => new HordConditions(App.Meter), "HordConditionsStandardTemp", App.StandIn.Get("Cndt;Stdr;Temp"), "HordConditionsStandardTemp_KeyUp", "SaveButton", "Cndt;Stdr;Temp", "68.000");
+        }
+
+        [Fact]
+        public void MeterLowFlowCuttOffSavesTheCutOff()
+        {
+            ShowsAndSaves(() => new MeterLowFlowCuttOff(App.Meter), "ZeroCutoffTB", "0.500", "ZeroCutoffTB_KeyUp", "LowFlowCutOffSaveBTN", "Gas_;[0];Zcut", "1.250");
+        }
+
+        [Fact]
+        public void HordInfoSavesTheTag()
+        {
+            ShowsAndSaves(() => new HordInfo(App.Meter), "hordTagTB", App.StandIn.Get("Info;Tag"), "hordTagTB_KeyUp", "SaveButton", "Info;Tag", "TANK7");
+        }
+
+        [Fact]
+        public void SplineSpanTunesTheSpanToTheDesiredFlow()
+        {
+            string seeded = App.StandIn.Get("Spln;[0];Span");
+            Form form = Show(() => new SplineSpan(App.Meter));
+            try
+            {
+                TextBox flow = C<TextBox>(form, "basicFlowTextBox");
+                Assert.True(Shows(C<TextBox>(form, "splineSpanTB"), "1.000"));
+                Assert.True(App.WaitFor(() => App.OnUi(() => flow.Text) != ""));
+                // A reference reading 10% above the meter's scales the span by 1.1.
+                Edit(form, "FlowDesireSpanTXT", (double.Parse(App.OnUi(() => flow.Text)) * 1.1).ToString(), "FlowDesireSpanTXT_KeyUp", "SplineSpanBTN");
+                Assert.True(App.WaitFor(() => App.StandIn.Get("Spln;[0];Span") == "1.100"), App.StandIn.Get("Spln;[0];Span"));
+            }
+            finally
+            {
+                App.OnUi(() => form.Close());
+                App.StandIn.Set("Spln;[0];Span", seeded);
+            }
+        }
+
+        [Fact]
+        public void MeterPlotterPlotsTheStandInsFlow()
+        {
+            Form form = Show(() => new FentaVia.MeterPlotter.MeterPlotter(App.Meter));
+            try
+            {
+                Assert.True(App.WaitFor(() => App.OnUi(() => ((Queue)F(form, "plotQ")).Count) >= 2));
+                // The live flow varies by up to 1% about the stand-in's base.
+                Assert.InRange(double.Parse(App.OnUi(() => C<TextBox>(form, "midBox").Text)), double.Parse(App.StandIn.Get("Runt;Flow")) * 0.99, double.Parse(App.StandIn.Get("Runt;Flow")) * 1.01);
+            }
+            finally
+            {
+                App.OnUi(() => form.Close());
+            }
+        }
+
+        [Fact]
+        public void BasicFlowAppendsACsvRowOfTheStandInsReadings()
+        {
+            // Where the program writes it; under Mono a relative "C:" folder (see the issue's note).
+            string file = "C:\\FentaVia\\640i\\Data\\CalData-" + App.StandIn.Get("Info;Srnm") + ".csv";
+            Form form = Show(() => new BasicFlow(App.Meter));
+            try
+            {
+                Assert.True(App.WaitFor(() => App.OnUi(() => C<ComboBox>(form, "HordGasNameCB").Text != "" && C<TextBox>(form, "SerialNumberTextBox").Text != "" && F(form, "sPack") != null)));
+                Edit(form, "targFlow", "10", null, "SaveDataBTN");
+                string[] row = File.ReadAllLines(file).Last().Split(',');
+                Assert.Equal(14, row.Length);
+                Assert.Equal("10.0000000000", row[1]);
+                Assert.InRange(double.Parse(row[7]), double.Parse(App.StandIn.Get("Math;T1")) * 0.99, double.Parse(App.StandIn.Get("Math;T1")) * 1.01);
+            }
+            finally
+            {
+                App.OnUi(() => form.Close());
+            }
+        }
+
+        [Fact]
+        public void UberGasOpensGasLoadAsItsChild()
+        {
+            Form uber = Show(() => new UberGas(App.Meter));
+            try
+            {
+                App.OnUi(() => C<Button>(uber, "gasLoadBT").PerformClick());
+                Form load = App.OnUi(() => Application.OpenForms["GasLoad"]);
+                Assert.NotNull(load);
+                Assert.False(App.OnUi(() => uber.Enabled));
+                App.OnUi(() => load.Close());
+                Assert.True(App.OnUi(() => uber.Enabled));
+                Assert.Equal(0, UberGas.iParent);
+            }
+            finally
+            {
+                App.OnUi(() => uber.Close());
+            }
+        }
+
+        [Fact]
+        public void HelpPictureHidesOnCloseAndShowsAgainOnTheNextHover()
+        {
+            Form form = Show(() => new MultiTotalizer(App.Meter));
+            Form tool = (Form)F(form, "tool8");
+            try
+            {
+                Call(form, "HordTotalizer_HelpButtonClicked", new CancelEventArgs());
+                Call(form, "HordTotalizerBucketTextBox_MouseHover");
+                Assert.True(App.OnUi(() => tool.Visible));
+                App.OnUi(() => tool.Close());
+                Assert.False(App.OnUi(() => tool.Visible || tool.IsDisposed));
+                Call(form, "HordTotalizerBucketTextBox_MouseHover");
+                Assert.True(App.OnUi(() => tool.Visible));
+            }
+            finally
+            {
+                App.OnUi(() => { form.Close(); tool.Dispose(); ((Form)F(form, "tool3")).Dispose(); });
+            }
+        }
+
+        [Theory]
+        [InlineData("28.500000", "2", "DN25")]
+        [InlineData("14.999999", "0", "16 Inches  ANSI Schedule 40")]
+        public void HordPipeMatchesTheScheduleOfTheFourDecimalDiameter(string diameter, string units, string schedule)
+        {
+            string seededDiameter = App.StandIn.Get("Pipe;Diam"), seededUnits = App.StandIn.Get("Pipe;Duid");
+            App.StandIn.Set("Pipe;Diam", diameter);
+            App.StandIn.Set("Pipe;Duid", units);
+            Form form = Show(() => new HordPipe(App.Meter));
+            try
+            {
+                ComboBox schedules = C<ComboBox>(form, "pipeScheduleCB");
+                Assert.True(Shows(schedules, schedule));
+                // Switching the table away and back matches the four-decimal box against it again.
+                RadioButton english = C<RadioButton>(form, "EnglishPipeSizeRB"), metric = C<RadioButton>(form, "MetricPipeSizeRB");
+                App.OnUi(() => { (units == "2" ? english : metric).Checked = true; (units == "2" ? metric : english).Checked = true; });
+                Assert.Equal(schedule, App.OnUi(() => schedules.Text));
+            }
+            finally
+            {
+                App.OnUi(() => form.Close());
+                App.StandIn.Set("Pipe;Diam", seededDiameter);
+                App.StandIn.Set("Pipe;Duid", seededUnits);
+            }
+        }
+
+        [Fact]
+        public void MultiTotalizerKeepsTheActiveGasBaselinesOnSingleGasFirmware()
+        {
+            string firmware = MainMenu.iFirm, seededLock = App.StandIn.Get("Totz;Lock");
+            int gas = MainMenu.gasIndex;
+            MainMenu.iFirm = "v1.0.73";
+            MainMenu.gasIndex = 1;
+            App.StandIn.Set("Totz;Lock", "1");
+            Form form = Show(() => new MultiTotalizer(App.Meter));
+            Timer boxes = AnswerMessageBoxes();
+            try
+            {
+                TextBox bucket = C<TextBox>(form, "HordTotalizerBucketTextBox2");
+                Button save = C<Button>(form, "SaveButton");
+                Assert.True(Shows(bucket, App.StandIn.Get("Totz;Buck")));
+                Assert.True(Shows(C<TextBox>(form, "HordTotalizerPulseWidth2"), "0"));
+                // Nothing changed: Save stays hidden. Unlocked, only the active gas's On/Off opens.
+                Call(form, "HordTotalizerPulseWidthCB2_SelectionChangeCommitted");
+                Assert.False(App.OnUi(() => save.Visible));
+                Assert.False(App.OnUi(() => C<ComboBox>(form, "hordTotalzierStatusCB").Enabled));
+                Assert.True(App.OnUi(() => C<ComboBox>(form, "hordTotalzierStatusCB2").Enabled));
+                // An invalid units per pulse goes back to that gas's own value, and Save hides.
+                Edit(form, "HordTotalizerBucketTextBox2", "x", "HordTotalizerBucketTextBox2_KeyUp", "SaveButton");
+                Assert.Equal(App.StandIn.Get("Totz;Buck"), App.OnUi(() => bucket.Text));
+                Assert.False(App.OnUi(() => save.Visible));
+            }
+            finally
+            {
+                App.OnUi(() => { boxes.Stop(); form.Close(); });
+                MainMenu.iFirm = firmware;
+                MainMenu.gasIndex = gas;
+                App.StandIn.Set("Totz;Lock", seededLock);
+            }
+        }
+
+        [Fact]
+        public void BasicFlowRowsTakeTheDisplayedFlowsAndSkipMissingOrShortPackets()
+        {
+            string firmware = MainMenu.iFirm;
+            MainMenu.iFirm = "v1.0.73";
+            // Before any Cal1 reply a poll tick saves nothing.
+            Form form = App.OnUi(() => { Form f = new BasicFlow(App.Meter); f.Show(); ((Timer)F(f, "timer1")).Stop(); Call(f, "pollTimer_Tick"); return f; });
+            try
+            {
+                ListView rows = C<ListView>(form, "listView1");
+                Assert.Empty(App.OnUi(() => rows.Items.Cast<ListViewItem>().ToList()));
+                Assert.True(App.WaitFor(() => App.OnUi(() => C<ComboBox>(form, "HordGasNameCB").Text != "" && C<TextBox>(form, "SerialNumberTextBox").Text != "")));
+                // Up to v1.0.73 the display takes raw flow from field 2 (cal flow from field 12).
+                App.OnUi(() =>
+                {
+                    C<TextBox>(form, "targFlow").Text = "10";
+                    PacketEventParser.getInstance().meterPacketEvent(null, new RS232.MeterEventArgs("Pack", "01Pack;Cal1;2.5;72;14.7;0.85;102;72.5;72.3;72.1;1;1;12.5;7.5", null));
+                    Call(form, "pollTimer_Tick");
+                    PacketEventParser.getInstance().meterPacketEvent(null, new RS232.MeterEventArgs("Pack", "01Pack;Cal1;3.5;72", null));
+                    Call(form, "pollTimer_Tick");
+                });
+                foreach (ListViewItem row in App.OnUi(() => rows.Items.Cast<ListViewItem>().ToList()))
+                {
+                    Assert.Equal("12.5000000000", row.SubItems[2].Text);
+                    Assert.Equal("2.5000000000", row.SubItems[6].Text);
+                }
+                Assert.Equal(2, App.OnUi(() => rows.Items.Count));
+            }
+            finally
+            {
+                App.OnUi(() => form.Close());
+                MainMenu.iFirm = firmware;
+            }
+        }
+
+        [Fact]
+        public void BasicFlowIgnoresTheCConstantsOtherFormsRead()
+        {
+            Form form = Show(() => new BasicFlow(App.Meter));
+            try
+            {
+                App.Meter.ReadMeter("Mcns", ";C;[0]");
+                bool boxed = App.WaitFor(() => App.OnUi(() => Application.OpenForms.Cast<Form>().Any(f => f.Text == "Unhandled Tchn Event")), 3000);
+                foreach (Form f in App.OnUi(() => Application.OpenForms.Cast<Form>().Where(b => b.Text == "Unhandled Tchn Event").ToList()))
+                    f.BeginInvoke((Action)f.Close);
+                Assert.False(boxed);
+            }
+            finally
+            {
+                App.OnUi(() => form.Close());
+            }
+        }
+
+        [Fact]
+        public void HordInfoKeepsSaveHiddenBeforeRepliesAndOpensTheCalendar()
+        {
+            // In one UI call, so no reply has reached the boxes yet.
+            Form form = App.OnUi(() => { Form f = new HordInfo(App.Meter); f.Show(); Call(f, "hordTagTB_KeyUp"); return f; });
+            try
+            {
+                Assert.False(App.OnUi(() => C<Button>(form, "SaveButton").Visible));
+                Call(form, "pictureBox1_Click");
+                Assert.True(App.WaitFor(() => App.OnUi(() => form.Controls.OfType<MonthCalendar>().Any(m => m.Visible)), 5000));
+            }
+            finally
+            {
+                App.OnUi(() => form.Close());
+            }
+        }
+    }
+}

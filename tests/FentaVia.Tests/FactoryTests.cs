@@ -1,0 +1,138 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using FentaVia.EventSupport;
+using FentaVia.Validator;
+using Xunit;
+
+namespace FentaVia.Tests
+{
+    /// <summary>Factory mode: the calibration selector and the factory forms it opens.</summary>
+    public class FactoryTests
+    {
+        private static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        private static void Call(object o, string handler)
+        {
+            o.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty });
+        }
+
+        private static Form Opened(Type type)
+        {
+            return App.OnUi(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == type));
+        }
+
+        private static T Open<T>(Func<T> create) where T : Form
+        {
+            T form = App.OnUi(() => { T f = create(); f.Show(); return f; });
+            // The form's opening reads are answered one by one; wait until they are all through.
+            Assert.True(App.WaitFor(() => App.Meter.QueueSize == 0, 60000));
+            System.Threading.Thread.Sleep(1500);
+            return form;
+        }
+
+        private static string Text(Control box)
+        {
+            return App.OnUi(() => box.Text);
+        }
+
+        [Fact]
+        public void CalibrationSelectorOpensEachFactoryForm()
+        {
+            Type[] forms = { typeof(HordPressureChannel), typeof(HordTempChannel), typeof(HordTempControl), typeof(HordTotalizer), typeof(HordSpline), typeof(Simulator), typeof(LangLoad) };
+            ComboBox selector = Field<ComboBox>(App.Main, "CalFunctionSelectorCB");
+            for (int i = 0; i < forms.Length; i++)
+            {
+                Type type = forms[i];
+                int index = 17 + i;
+                App.OnUi(() => selector.SelectedIndex = index);
+                Assert.True(App.WaitFor(() => Opened(type) != null), type.Name + " did not open");
+                Assert.True(App.WaitFor(() => App.Meter.QueueSize == 0, 60000));
+                App.OnUi(() => Opened(type).Close());
+                Assert.True(App.WaitFor(() => App.OnUi(() => App.Main.Enabled)), type.Name + " left the main window disabled");
+            }
+        }
+
+        [Fact]
+        public void PressureChannelSaveWritesTheChangedValue()
+        {
+            HordPressureChannel form = Open(() => new HordPressureChannel(App.Meter));
+            TextBox gain = Field<TextBox>(form, "HordPressureCurrentGain");
+            Assert.Equal(Convert.ToDouble(App.StandIn.Get("Prch;Gain")), Convert.ToDouble(Text(gain)));
+            App.OnUi(() => { gain.Text = "1.2500"; Call(form, "syncButton_Click"); });
+            Assert.Equal("1.2500", App.StandIn.Get("Prch;Gain"));
+            App.OnUi(() => form.Close());
+        }
+
+        [Fact]
+        public void SplineImportTakesTenPastedPointsAndSaveWritesThem()
+        {
+            HordSpline form = Open(() => new HordSpline(App.Meter));
+            int gas = Field<int>(form, "gasIndex");
+            // A spreadsheet paste: ten rows and the empty line after the last one.
+            string paste = string.Join("\r\n", Enumerable.Range(1, 10).Select(i => i * 10 + "\t" + (i * 10 + 1))) + "\r\n";
+            App.Main.BeginInvoke(new MethodInvoker(() => Call(form, "importBTN_Click")));
+            Assert.True(App.WaitFor(() => Opened(typeof(Import)) != null));
+            Form import = Opened(typeof(Import));
+            App.OnUi(() => { Field<TextBox>(import, "importTB").Text = paste; Field<Button>(import, "OkBTN").PerformClick(); });
+            Assert.True(App.WaitFor(() => Text(Field<TextBox>(form, "ActualTextBox10")) == "101"));
+            App.OnUi(() => Call(form, "saveButton_Click"));
+            Assert.Equal("100", App.StandIn.Get("Spln;[" + gas + "];Meas;[9]"));
+            Assert.Equal("11", App.StandIn.Get("Spln;[" + gas + "];Actl;[0]"));
+            App.OnUi(() => form.Close());
+        }
+
+        [Fact]
+        public void SplineRecalcClearsEveryBoxPastTheNewCount()
+        {
+            HordSpline form = Open(() => new HordSpline(App.Meter));
+            App.OnUi(() =>
+            {
+                for (int i = 1; i <= 10; i++)
+                {
+                    Field<TextBox>(form, "MeasuredTextBox" + i).Text = (i * 10).ToString();
+                    Field<TextBox>(form, "ActualTextBox" + i).Text = (i * 10).ToString();
+                }
+                Field<TextBox>(form, "CaliPointsTextBox").Text = "3";
+                Call(form, "recalcButton_Click");
+            });
+            // The box at the new count (the 4th) was cleared like the rest, not left with "40".
+            Assert.Equal(0.0, Convert.ToDouble(Text(Field<TextBox>(form, "MeasuredTextBox4"))));
+            Assert.Equal(0.0, Convert.ToDouble(Text(Field<TextBox>(form, "ActualTextBox4"))));
+            App.OnUi(() => form.Close());
+        }
+
+        [Fact]
+        public void ClosedSplineFormHearsNoMoreUnitOrConditionReplies()
+        {
+            HordSpline form = Open(() => new HordSpline(App.Meter));
+            App.OnUi(() => form.Close());
+            Assert.DoesNotContain(Handlers(UserEventParser.getInstance(), "UserGuniEvent"), d => d.Target == form);
+            Assert.DoesNotContain(Handlers(UserEventParser.getInstance(), "UserPrsiEvent"), d => d.Target == form);
+            Assert.DoesNotContain(Handlers(ConditionsEventParser.getInstance(), "ConditionsStandardTempEvent"), d => d.Target == form);
+        }
+
+        private static Delegate[] Handlers(object parser, string eventName)
+        {
+            Delegate d = (Delegate)parser.GetType().GetField(eventName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(parser);
+            return d == null ? new Delegate[0] : d.GetInvocationList();
+        }
+
+        [Fact]
+        public void TotalizerRunningTotalAloneDoesNotShowSave()
+        {
+            HordTotalizer form = Open(() => new HordTotalizer(App.Meter));
+            TextBox total = Field<TextBox>(form, "HordTotalizerTotal");
+            string first = Text(total);
+            // The total is polled every second while the stand-in's flow accumulates.
+            Assert.True(App.WaitFor(() => Text(total) != first, 20000));
+            App.OnUi(() => Call(form, "hordTotalzierStatusCB_SelectionChangeCommitted"));
+            Assert.False(App.OnUi(() => Field<Button>(form, "SaveButton").Visible));
+            App.OnUi(() => form.Close());
+        }
+    }
+}
