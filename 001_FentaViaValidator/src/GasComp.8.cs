@@ -580,7 +580,8 @@ namespace FentaVia.Validator
             this.compTotal.Font = new Font("Microsoft Sans Serif", 15.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
             this.compTotal.ForeColor = Color.Red;
             this.compTotal.Location = new Point(84, 8);
-            this.compTotal.MaximumSize = new Size(75, 24);
+            // 28 high, as label3: Mono draws no text in an auto-size label kept lower than its font.
+            this.compTotal.MaximumSize = new Size(75, 28);
             this.compTotal.Name = "compTotal";
             this.compTotal.Size = new Size(58, 24);
             this.compTotal.TabIndex = 18;

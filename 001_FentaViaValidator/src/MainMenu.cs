@@ -355,10 +355,11 @@ namespace FentaVia.Validator
             else
             {
                 // The port form opens first and this form is disabled. It stays disabled until
-                // other code enables it again.
+                // other code enables it again. It is disabled once shown: under Mono a form
+                // disabled before its first showing takes no mouse clicks even when enabled again.
                 formPort = new Port(this);
                 formPort.Show();
-                this.Enabled = false;
+                this.Shown += (s, e) => this.Enabled = false;
                 // Needs at least two items already loaded into the combo box; otherwise setting
                 // the index throws ArgumentOutOfRangeException.
                 DigitalOutputsCB.SelectedIndex = 1;

@@ -479,8 +479,7 @@ namespace FentaVia.Validator
             Stopwatch stopWatch = new Stopwatch();
 
             // Int32.Parse throws FormatException if the designer text of these boxes is not a
-            // plain integer. Nothing changes these values here, so the leftover waits on them
-            // (which could never end once entered) are gone.
+            // plain integer.
             int flowAllowablePercentage = Int32.Parse(FlowAllowablePercentageTB.Text);
             int flowDiff = Int32.Parse(FlowDiffTB.Text);
 

@@ -39,10 +39,10 @@ namespace CallaLor
             //Si no existe la subClave:
             if (myKeys == null)
             {
-                Registry.CurrentUser.CreateSubKey("Software\\SytaRa\\");
-                Registry.CurrentUser.OpenSubKey("Software\\SytaRa\\", true)
+                Registry.CurrentUser.CreateSubKey("Software\\SytaRa");
+                Registry.CurrentUser.OpenSubKey("Software\\SytaRa", true)
                                             .SetValue(appID.ToString(), DateTime.Today.ToString(), RegistryValueKind.String);
-                Registry.CurrentUser.OpenSubKey("Software\\SytaRa\\", true)
+                Registry.CurrentUser.OpenSubKey("Software\\SytaRa", true)
                                             .SetValue(appID.ToString() + "-today", DateTime.Today.ToString(), RegistryValueKind.String);
 
                 myKeys = Registry.CurrentUser.OpenSubKey("Software\\SytaRa", true);
@@ -51,9 +51,9 @@ namespace CallaLor
             {
                 if (myKeys.GetValue(appID.ToString()) == null)
                 {
-                    Registry.CurrentUser.OpenSubKey("Software\\SytaRa\\", true)
+                    Registry.CurrentUser.OpenSubKey("Software\\SytaRa", true)
                                             .SetValue(appID.ToString(), DateTime.Today.ToString(), RegistryValueKind.String);
-                    Registry.CurrentUser.OpenSubKey("Software\\SytaRa\\", true)
+                    Registry.CurrentUser.OpenSubKey("Software\\SytaRa", true)
                                             .SetValue(appID.ToString()+"-today", DateTime.Today.ToString(), RegistryValueKind.String);
                 }
                 else
@@ -81,7 +81,7 @@ namespace CallaLor
                     }
                     else if (registerDays >= 1)
                     {
-                        Registry.CurrentUser.OpenSubKey("Software\\SytaRa\\", true)
+                        Registry.CurrentUser.OpenSubKey("Software\\SytaRa", true)
                             .SetValue(appID.ToString() + "-today", DateTime.Today.ToString(), RegistryValueKind.String);
                     }
 

@@ -91,14 +91,15 @@ namespace FentaVia.Tests
 
         /// <summary>
         /// Presses button, whose test waits in the ToolImage window titled title, answers that
-        /// window with button (null: closes it) and waits until the button's handler has returned.
+        /// window with button (null: closes it) and waits until the button's handler has returned
+        /// (the flow test first waits for its Tctr;I read, queued behind the main window's polling).
         /// </summary>
         private static void Wait(Form form, string button, string title, string answer)
         {
             Func<bool> answered = Answer(title, answer);
             bool done = false;
             App.Main.BeginInvoke(new MethodInvoker(() => { Get<Button>(form, button).PerformClick(); done = true; }));
-            Assert.True(App.WaitFor(() => answered() && done, 30000), title + " answered " + answered());
+            Assert.True(App.WaitFor(() => answered() && done, 180000), title + " answered " + answered());
         }
 
         private static string ReportPath(Form form)

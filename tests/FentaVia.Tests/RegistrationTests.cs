@@ -40,53 +40,34 @@ namespace FentaVia.Tests
         {
             // A test-only application id: its values sit beside the program's (106), which stay untouched.
             RegistryKey reg = Registry.CurrentUser.CreateSubKey("Software\\SytaRa");
-System.IO.File.AppendAllText("/tmp/h9trace", "1\n");
             reg.DeleteValue("990", false);
-System.IO.File.AppendAllText("/tmp/h9trace", "2\n");
             reg.DeleteValue("990-today", false);
-System.IO.File.AppendAllText("/tmp/h9trace", "3\n");
             try
             {
                 // First run: the trial starts today and the dialog offers all 14 days and Skip.
                 App.Main.BeginInvoke(new Action(() => RegistrationChecker.checkActive(990)));
-System.IO.File.AppendAllText("/tmp/h9trace", "4\n");
                 Form dlg = Open("qKey1");
-System.IO.File.AppendAllText("/tmp/h9trace", "5\n");
                 Assert.Contains("14 Days", Find(dlg, "webReg").Text);
-System.IO.File.AppendAllText("/tmp/h9trace", "6\n");
                 Click(dlg, "skipBTN");
-System.IO.File.AppendAllText("/tmp/h9trace", "7\n");
                 Assert.True(App.WaitFor(() => !App.OnUi(() => dlg.Visible)));
-System.IO.File.AppendAllText("/tmp/h9trace", "8\n");
                 // Checked already today: no dialog.
-                App.Main.BeginInvoke(new Action(() => RegistrationChecker.checkActive(990)));
-                System.Threading.Thread.Sleep(5000);
-                System.IO.File.AppendAllText("/tmp/h9trace", string.Join(",", App.OnUi(() => Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + ":" + f.Visible + ":" + f.Controls.Find("webReg", true).FirstOrDefault()?.Text).ToArray())) + "\n");
-                System.IO.File.AppendAllText("/tmp/h9trace", string.Join(",", reg.GetValueNames().Select(v => v + "=" + reg.GetValue(v))) + "\n");
-System.IO.File.AppendAllText("/tmp/h9trace", "9\n");
+                int result = -1;
+                App.Main.BeginInvoke(new Action(() => result = RegistrationChecker.checkActive(990)));
+                Assert.True(App.WaitFor(() => result == 1, 5000));
 
                 // 20 days after the first run (placed in the test id's own values) the trial has ended.
                 reg.SetValue("990", DateTime.Today.AddDays(-20).ToString());
-System.IO.File.AppendAllText("/tmp/h9trace", "10\n");
                 reg.SetValue("990-today", DateTime.Today.AddDays(-1).ToString());
-System.IO.File.AppendAllText("/tmp/h9trace", "11\n");
                 App.Main.BeginInvoke(new Action(() => RegistrationChecker.checkActive(990)));
-System.IO.File.AppendAllText("/tmp/h9trace", "12\n");
                 dlg = Open("qKey1");
-System.IO.File.AppendAllText("/tmp/h9trace", "13\n");
                 Assert.Contains("Trial has Ended", Find(dlg, "webReg").Text);
-System.IO.File.AppendAllText("/tmp/h9trace", "14\n");
                 Assert.False(App.OnUi(() => Find(dlg, "skipBTN").Visible));
-System.IO.File.AppendAllText("/tmp/h9trace", "15\n");
                 App.OnUi(() => dlg.Close());
-System.IO.File.AppendAllText("/tmp/h9trace", "16\n");
             }
             finally
             {
                 reg.DeleteValue("990", false);
-System.IO.File.AppendAllText("/tmp/h9trace", "17\n");
                 reg.DeleteValue("990-today", false);
-System.IO.File.AppendAllText("/tmp/h9trace", "18\n");
             }
         }
 

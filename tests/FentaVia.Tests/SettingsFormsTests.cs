@@ -11,6 +11,11 @@ namespace FentaVia.Tests
     /// </summary>
     public class SettingsFormsTests
     {
+        /// <summary>
+        /// The main window's own reads can queue up to ~20 commands (~300 ms each) ahead of a form's.
+        /// </summary>
+        private const int Wait = 60000;
+
         private static Form Show(Func<Form> make)
         {
             return App.OnUi(() => { Form f = make(); f.Show(); return f; });
@@ -33,7 +38,7 @@ namespace FentaVia.Tests
             try
             {
                 Control c = Find(form, control);
-                App.WaitFor(() => App.OnUi(() => c.Text) == shown);
+                App.WaitFor(() => App.OnUi(() => c.Text) == shown, Wait);
                 Assert.Equal(shown, App.OnUi(() => c.Text));
                 App.OnUi(() =>
                 {
@@ -41,7 +46,7 @@ namespace FentaVia.Tests
                     else c.Text = value;
                     ((Button)Find(form, "SaveButton")).PerformClick();
                 });
-                App.WaitFor(() => App.StandIn.Get(key) == written);
+                App.WaitFor(() => App.StandIn.Get(key) == written, Wait);
                 Assert.Equal(written, App.StandIn.Get(key));
             }
             finally
@@ -70,7 +75,7 @@ namespace FentaVia.Tests
             string seeded = App.StandIn.Get("Alrm;Flow;Low");
             Form form = Show(() => new HordAlarm(App.Meter));
             Control box = Find(form, "FlowLowTB");
-            App.WaitFor(() => App.OnUi(() => box.Text) == seeded);
+            App.WaitFor(() => App.OnUi(() => box.Text) == seeded, Wait);
             // The refusal is a message box; a timer on the UI thread answers it.
             App.OnUi(() =>
             {
@@ -119,7 +124,7 @@ namespace FentaVia.Tests
                 App.StandIn.Set("Odac;Tmph", "401.5");
                 App.OnUi(() => ((Button)Find(form, "RebootButton")).PerformClick());
                 Control shown = Find(App.Main, "HordOutDacTempHigh");
-                App.WaitFor(() => App.OnUi(() => shown.Text) == "401.5");
+                App.WaitFor(() => App.OnUi(() => shown.Text) == "401.5", Wait);
                 Assert.Equal("401.5", App.OnUi(() => shown.Text));
             }
             finally
@@ -138,7 +143,7 @@ namespace FentaVia.Tests
                 App.OnUi(() => ((Button)Find(diag, "LowHiBTN")).PerformClick());
                 Form form = App.OnUi(() => Application.OpenForms["HordLowHigh"]);
                 Control box = Find(form, "TempHighTB");
-                App.WaitFor(() => App.OnUi(() => box.Text) == App.StandIn.Get("Util;Thig"));
+                App.WaitFor(() => App.OnUi(() => box.Text) == App.StandIn.Get("Util;Thig"), Wait);
                 Assert.Equal(App.StandIn.Get("Util;Thig"), App.OnUi(() => box.Text));
                 Assert.False(App.OnUi(() => diag.Enabled));
                 App.OnUi(() => form.Close());
