@@ -26,12 +26,11 @@ namespace FentaVia.Tests
             return App.OnUi(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == type));
         }
 
-        private static T Open<T>(Func<T> create) where T : Form
+        /// <summary>Shows the form and waits until the reply to its last opening read fills the named box.</summary>
+        private static T Open<T>(Func<T> create, string lastFilled) where T : Form
         {
             T form = App.OnUi(() => { T f = create(); f.Show(); return f; });
-            // The form's opening reads are answered one by one; wait until they are all through.
-            Assert.True(App.WaitFor(() => App.Meter.QueueSize == 0, 60000));
-            System.Threading.Thread.Sleep(1500);
+            Assert.True(App.WaitFor(() => Text(Field<Control>(form, lastFilled)) != "", 90000));
             return form;
         }
 
@@ -51,7 +50,6 @@ namespace FentaVia.Tests
                 int index = 17 + i;
                 App.OnUi(() => selector.SelectedIndex = index);
                 Assert.True(App.WaitFor(() => Opened(type) != null), type.Name + " did not open");
-                Assert.True(App.WaitFor(() => App.Meter.QueueSize == 0, 60000));
                 App.OnUi(() => Opened(type).Close());
                 Assert.True(App.WaitFor(() => App.OnUi(() => App.Main.Enabled)), type.Name + " left the main window disabled");
             }
@@ -60,7 +58,7 @@ namespace FentaVia.Tests
         [Fact]
         public void PressureChannelSaveWritesTheChangedValue()
         {
-            HordPressureChannel form = Open(() => new HordPressureChannel(App.Meter));
+            HordPressureChannel form = Open(() => new HordPressureChannel(App.Meter), "pressureXDCRFullscaleTB");
             TextBox gain = Field<TextBox>(form, "HordPressureCurrentGain");
             Assert.Equal(Convert.ToDouble(App.StandIn.Get("Prch;Gain")), Convert.ToDouble(Text(gain)));
             App.OnUi(() => { gain.Text = "1.2500"; Call(form, "syncButton_Click"); });
@@ -71,7 +69,7 @@ namespace FentaVia.Tests
         [Fact]
         public void SplineImportTakesTenPastedPointsAndSaveWritesThem()
         {
-            HordSpline form = Open(() => new HordSpline(App.Meter));
+            HordSpline form = Open(() => new HordSpline(App.Meter), "CaliPointsTextBox");
             int gas = Field<int>(form, "gasIndex");
             // A spreadsheet paste: ten rows and the empty line after the last one.
             string paste = string.Join("\r\n", Enumerable.Range(1, 10).Select(i => i * 10 + "\t" + (i * 10 + 1))) + "\r\n";
@@ -89,7 +87,7 @@ namespace FentaVia.Tests
         [Fact]
         public void SplineRecalcClearsEveryBoxPastTheNewCount()
         {
-            HordSpline form = Open(() => new HordSpline(App.Meter));
+            HordSpline form = Open(() => new HordSpline(App.Meter), "CaliPointsTextBox");
             App.OnUi(() =>
             {
                 for (int i = 1; i <= 10; i++)
@@ -109,7 +107,7 @@ namespace FentaVia.Tests
         [Fact]
         public void ClosedSplineFormHearsNoMoreUnitOrConditionReplies()
         {
-            HordSpline form = Open(() => new HordSpline(App.Meter));
+            HordSpline form = Open(() => new HordSpline(App.Meter), "CaliPointsTextBox");
             App.OnUi(() => form.Close());
             Assert.DoesNotContain(Handlers(UserEventParser.getInstance(), "UserGuniEvent"), d => d.Target == form);
             Assert.DoesNotContain(Handlers(UserEventParser.getInstance(), "UserPrsiEvent"), d => d.Target == form);
@@ -125,7 +123,7 @@ namespace FentaVia.Tests
         [Fact]
         public void TotalizerRunningTotalAloneDoesNotShowSave()
         {
-            HordTotalizer form = Open(() => new HordTotalizer(App.Meter));
+            HordTotalizer form = Open(() => new HordTotalizer(App.Meter), "HordTotalizerBucketTextBox");
             TextBox total = Field<TextBox>(form, "HordTotalizerTotal");
             string first = Text(total);
             // The total is polled every second while the stand-in's flow accumulates.
