@@ -9,7 +9,7 @@ namespace FentaVia.Validator
     /// </summary>
     public class Loading : Form
     {
-        private Label messageLBL;
+        protected Label messageLBL;
         private ProgressBar progressBar1;
 
         public Loading(int mode)

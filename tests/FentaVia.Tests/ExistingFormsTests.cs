@@ -20,8 +20,10 @@ namespace FentaVia.Tests
     /// </summary>
     public class ExistingFormsTests
     {
+        /// <summary>Opens the form once the reads other forms queued are answered.</summary>
         private static Form Show(Func<Form> make)
         {
+            Answered();
             return App.OnUi(() => { Form f = make(); f.Show(); return f; });
         }
 
@@ -43,7 +45,7 @@ namespace FentaVia.Tests
 
         private static bool Shows(Control c, string text)
         {
-            return App.WaitFor(() => App.OnUi(() => c.Text) == text);
+            return App.WaitFor(() => App.OnUi(() => c.Text) == text, 30000);
         }
 
         /// <summary>
@@ -63,25 +65,37 @@ namespace FentaVia.Tests
         }
 
         /// <summary>
-        /// Opens the form, waits until control shows the stand-in's value as shown, edits it (or
-        /// edited) to value and saves, and waits until the stand-in holds value under key. Puts
-        /// back after.
+        /// Opens the form, waits until control (one of the form's last reads) shows the stand-in's
+        /// value as shown and the few reads after it are answered, edits control (or edited) to
+        /// value and saves, and waits until the stand-in holds value under key. Puts back after.
         /// </summary>
         private static void ShowsAndSaves(Func<Form> make, string control, string shown, string handler, string button, string key, string value, string edited = null)
         {
             string seeded = App.StandIn.Get(key);
             Form form = Show(make);
+            Timer boxes = AnswerMessageBoxes();
             try
             {
                 Assert.True(Shows(C<Control>(form, control), shown));
+                System.Threading.Thread.Sleep(1000);
                 Edit(form, edited ?? control, value, handler, button);
-                Assert.True(App.WaitFor(() => App.StandIn.Get(key) == value), key + " = " + App.StandIn.Get(key));
+                Assert.True(App.WaitFor(() => App.StandIn.Get(key) == value, 45000), key + " = " + App.StandIn.Get(key));
             }
             finally
             {
-                App.OnUi(() => form.Close());
+                App.OnUi(() => { boxes.Stop(); form.Close(); });
                 App.StandIn.Set(key, seeded);
             }
+        }
+
+        /// <summary>
+        /// Waits until the meter's send queue is down to the main window's own polling (a few
+        /// reads) and the last reply is in.
+        /// </summary>
+        private static void Answered()
+        {
+            App.WaitFor(() => App.Meter.QueueSize <= 4, 60000);
+            System.Threading.Thread.Sleep(600);
         }
 
         /// <summary>Closes every message box as it appears (a UI timer); stop the timer after.</summary>
@@ -117,7 +131,7 @@ namespace FentaVia.Tests
         [Fact]
         public void HordConditionsSavesTheStandardTemperature()
         {
-            ShowsAndSaves(() => new HordConditions(App.Meter), "HordConditionsStandardTemp", App.StandIn.Get("Cndt;Stdr;Temp"), "HordConditionsStandardTemp_KeyUp", "SaveButton", "Cndt;Stdr;Temp", "68.000");
+            ShowsAndSaves(() => new HordConditions(App.Meter), "HordConditionsNormalPressure", App.StandIn.Get("Cndt;Nrml;Pres"), "HordConditionsStandardTemp_KeyUp", "SaveButton", "Cndt;Stdr;Temp", "68.000", "HordConditionsStandardTemp");
         }
 
         [Fact]
@@ -177,7 +191,7 @@ namespace FentaVia.Tests
             Form form = Show(() => new BasicFlow(App.Meter));
             try
             {
-                Assert.True(App.WaitFor(() => App.OnUi(() => C<ComboBox>(form, "HordGasNameCB").Text != "" && C<TextBox>(form, "SerialNumberTextBox").Text != "" && F(form, "sPack") != null)));
+                Assert.True(App.WaitFor(() => App.OnUi(() => C<ComboBox>(form, "HordGasNameCB").Text != "" && C<TextBox>(form, "SerialNumberTextBox").Text != "" && F(form, "sPack") != null), 30000));
                 Edit(form, "targFlow", "10", null, "SaveDataBTN");
                 string[] row = File.ReadAllLines(file).Last().Split(',');
                 Assert.Equal(14, row.Length);
@@ -298,6 +312,7 @@ namespace FentaVia.Tests
             string firmware = MainMenu.iFirm;
             MainMenu.iFirm = "v1.0.73";
             // Before any Cal1 reply a poll tick saves nothing.
+            Answered();
             Form form = App.OnUi(() => { Form f = new BasicFlow(App.Meter); f.Show(); ((Timer)F(f, "timer1")).Stop(); Call(f, "pollTimer_Tick"); return f; });
             try
             {
@@ -346,18 +361,24 @@ namespace FentaVia.Tests
         }
 
         [Fact]
-        public void HordInfoKeepsSaveHiddenBeforeRepliesAndOpensTheCalendar()
+        public void HordInfoKeepsSaveHiddenBeforeRepliesAndItsCalendarButtonWorksUnderMono()
         {
-            // In one UI call, so no reply has reached the boxes yet.
+            // The admin (iUser 0) sees the calendar buttons. In one UI call, so no reply has
+            // reached the boxes yet.
+            Answered();
+            int user = MainMenu.iUser;
+            MainMenu.iUser = 0;
             Form form = App.OnUi(() => { Form f = new HordInfo(App.Meter); f.Show(); Call(f, "hordTagTB_KeyUp"); return f; });
             try
             {
                 Assert.False(App.OnUi(() => C<Button>(form, "SaveButton").Visible));
+                // It called user32, which Mono lacks; now it hands the picker the keyboard's F4.
                 Call(form, "pictureBox1_Click");
-                Assert.True(App.WaitFor(() => App.OnUi(() => form.Controls.OfType<MonthCalendar>().Any(m => m.Visible)), 5000));
+                Assert.Equal("dateTimePicker1", App.OnUi(() => form.ActiveControl.Name));
             }
             finally
             {
+                MainMenu.iUser = user;
                 App.OnUi(() => form.Close());
             }
         }

@@ -26,12 +26,32 @@ namespace FentaVia.Tests
             return App.OnUi(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == type));
         }
 
-        /// <summary>Shows the form and waits until the reply to its last opening read fills the named box.</summary>
-        private static T Open<T>(Func<T> create, string lastFilled) where T : Form
+        /// <summary>
+        /// Shows the form, waits until the reply to its last opening read has arrived, runs the
+        /// test on it and closes it, so a failing test leaves no form polling the meter.
+        /// </summary>
+        private static void With<T>(Func<T> create, Func<T, bool> read, Action<T> test) where T : Form
         {
             T form = App.OnUi(() => { T f = create(); f.Show(); return f; });
-            Assert.True(App.WaitFor(() => Text(Field<Control>(form, lastFilled)) != "", 90000));
-            return form;
+            try
+            {
+                Assert.True(App.WaitFor(() => App.OnUi(() => read(form)), 90000));
+                test(form);
+            }
+            finally
+            {
+                App.OnUi(() => form.Close());
+            }
+        }
+
+        private static bool SplineRead(HordSpline f)
+        {
+            return Field<int>(f, "oldSplineCount") != 0;
+        }
+
+        private static bool StandInHolds(string key, double value)
+        {
+            return App.WaitFor(() => Convert.ToDouble(App.StandIn.Get(key)) == value, 60000);
         }
 
         private static string Text(Control box)
@@ -58,60 +78,63 @@ namespace FentaVia.Tests
         [Fact]
         public void PressureChannelSaveWritesTheChangedValue()
         {
-            HordPressureChannel form = Open(() => new HordPressureChannel(App.Meter), "pressureXDCRFullscaleTB");
-            TextBox gain = Field<TextBox>(form, "HordPressureCurrentGain");
-            Assert.Equal(Convert.ToDouble(App.StandIn.Get("Prch;Gain")), Convert.ToDouble(Text(gain)));
-            App.OnUi(() => { gain.Text = "1.2500"; Call(form, "syncButton_Click"); });
-            Assert.Equal("1.2500", App.StandIn.Get("Prch;Gain"));
-            App.OnUi(() => form.Close());
+            With(() => new HordPressureChannel(App.Meter), f => Field<TextBox>(f, "pressureXDCRFullscaleTB").Text != "", form =>
+            {
+                TextBox gain = Field<TextBox>(form, "HordPressureCurrentGain");
+                Assert.Equal(Convert.ToDouble(App.StandIn.Get("Prch;Gain")), Convert.ToDouble(Text(gain)));
+                App.OnUi(() => { gain.Text = "1.2500"; Call(form, "syncButton_Click"); });
+                Assert.True(StandInHolds("Prch;Gain", 1.25));
+            });
         }
 
         [Fact]
         public void SplineImportTakesTenPastedPointsAndSaveWritesThem()
         {
-            HordSpline form = Open(() => new HordSpline(App.Meter), "CaliPointsTextBox");
-            int gas = Field<int>(form, "gasIndex");
-            // A spreadsheet paste: ten rows and the empty line after the last one.
-            string paste = string.Join("\r\n", Enumerable.Range(1, 10).Select(i => i * 10 + "\t" + (i * 10 + 1))) + "\r\n";
-            App.Main.BeginInvoke(new MethodInvoker(() => Call(form, "importBTN_Click")));
-            Assert.True(App.WaitFor(() => Opened(typeof(Import)) != null));
-            Form import = Opened(typeof(Import));
-            App.OnUi(() => { Field<TextBox>(import, "importTB").Text = paste; Field<Button>(import, "OkBTN").PerformClick(); });
-            Assert.True(App.WaitFor(() => Text(Field<TextBox>(form, "ActualTextBox10")) == "101"));
-            App.OnUi(() => Call(form, "saveButton_Click"));
-            Assert.Equal("100", App.StandIn.Get("Spln;[" + gas + "];Meas;[9]"));
-            Assert.Equal("11", App.StandIn.Get("Spln;[" + gas + "];Actl;[0]"));
-            App.OnUi(() => form.Close());
+            With(() => new HordSpline(App.Meter), SplineRead, form =>
+            {
+                int gas = Field<int>(form, "gasIndex");
+                // A spreadsheet paste: ten rows and the empty line after the last one.
+                string paste = string.Join("\r\n", Enumerable.Range(1, 10).Select(i => i * 10 + "\t" + (i * 10 + 1))) + "\r\n";
+                App.Main.BeginInvoke(new MethodInvoker(() => Call(form, "importBTN_Click")));
+                Assert.True(App.WaitFor(() => Opened(typeof(Import)) != null));
+                Form import = Opened(typeof(Import));
+                App.OnUi(() => { Field<TextBox>(import, "importTB").Text = paste; Field<Button>(import, "OkBTN").PerformClick(); });
+                Assert.True(App.WaitFor(() => Text(Field<TextBox>(form, "ActualTextBox10")) == "101"));
+                App.OnUi(() => Call(form, "saveButton_Click"));
+                Assert.True(StandInHolds("Spln;[" + gas + "];Actl;[9]", 101));
+                Assert.True(StandInHolds("Spln;[" + gas + "];Meas;[9]", 100));
+            });
         }
 
         [Fact]
         public void SplineRecalcClearsEveryBoxPastTheNewCount()
         {
-            HordSpline form = Open(() => new HordSpline(App.Meter), "CaliPointsTextBox");
-            App.OnUi(() =>
+            With(() => new HordSpline(App.Meter), SplineRead, form =>
             {
-                for (int i = 1; i <= 10; i++)
+                App.OnUi(() =>
                 {
-                    Field<TextBox>(form, "MeasuredTextBox" + i).Text = (i * 10).ToString();
-                    Field<TextBox>(form, "ActualTextBox" + i).Text = (i * 10).ToString();
-                }
-                Field<TextBox>(form, "CaliPointsTextBox").Text = "3";
-                Call(form, "recalcButton_Click");
+                    for (int i = 1; i <= 10; i++)
+                    {
+                        Field<TextBox>(form, "MeasuredTextBox" + i).Text = (i * 10).ToString();
+                        Field<TextBox>(form, "ActualTextBox" + i).Text = (i * 10).ToString();
+                    }
+                    Field<TextBox>(form, "CaliPointsTextBox").Text = "3";
+                    Call(form, "recalcButton_Click");
+                });
+                // The box at the new count (the 4th) was cleared like the rest, not left with "40".
+                Assert.Equal(0.0, Convert.ToDouble(Text(Field<TextBox>(form, "MeasuredTextBox4"))));
+                Assert.Equal(0.0, Convert.ToDouble(Text(Field<TextBox>(form, "ActualTextBox4"))));
             });
-            // The box at the new count (the 4th) was cleared like the rest, not left with "40".
-            Assert.Equal(0.0, Convert.ToDouble(Text(Field<TextBox>(form, "MeasuredTextBox4"))));
-            Assert.Equal(0.0, Convert.ToDouble(Text(Field<TextBox>(form, "ActualTextBox4"))));
-            App.OnUi(() => form.Close());
         }
 
         [Fact]
         public void ClosedSplineFormHearsNoMoreUnitOrConditionReplies()
         {
-            HordSpline form = Open(() => new HordSpline(App.Meter), "CaliPointsTextBox");
-            App.OnUi(() => form.Close());
-            Assert.DoesNotContain(Handlers(UserEventParser.getInstance(), "UserGuniEvent"), d => d.Target == form);
-            Assert.DoesNotContain(Handlers(UserEventParser.getInstance(), "UserPrsiEvent"), d => d.Target == form);
-            Assert.DoesNotContain(Handlers(ConditionsEventParser.getInstance(), "ConditionsStandardTempEvent"), d => d.Target == form);
+            HordSpline closed = null;
+            With(() => new HordSpline(App.Meter), SplineRead, form => closed = form);
+            Assert.DoesNotContain(Handlers(UserEventParser.getInstance(), "UserGuniEvent"), d => d.Target == closed);
+            Assert.DoesNotContain(Handlers(UserEventParser.getInstance(), "UserPrsiEvent"), d => d.Target == closed);
+            Assert.DoesNotContain(Handlers(ConditionsEventParser.getInstance(), "ConditionsStandardTempEvent"), d => d.Target == closed);
         }
 
         private static Delegate[] Handlers(object parser, string eventName)
@@ -123,14 +146,15 @@ namespace FentaVia.Tests
         [Fact]
         public void TotalizerRunningTotalAloneDoesNotShowSave()
         {
-            HordTotalizer form = Open(() => new HordTotalizer(App.Meter), "HordTotalizerBucketTextBox");
-            TextBox total = Field<TextBox>(form, "HordTotalizerTotal");
-            string first = Text(total);
-            // The total is polled every second while the stand-in's flow accumulates.
-            Assert.True(App.WaitFor(() => Text(total) != first, 20000));
-            App.OnUi(() => Call(form, "hordTotalzierStatusCB_SelectionChangeCommitted"));
-            Assert.False(App.OnUi(() => Field<Button>(form, "SaveButton").Visible));
-            App.OnUi(() => form.Close());
+            With(() => new HordTotalizer(App.Meter), f => Field<int>(f, "iCan") != -1, form =>
+            {
+                TextBox total = Field<TextBox>(form, "HordTotalizerTotal");
+                string first = Text(total);
+                // The total is polled every second while the stand-in's flow accumulates.
+                Assert.True(App.WaitFor(() => Text(total) != first, 20000));
+                App.OnUi(() => Call(form, "hordTotalzierStatusCB_SelectionChangeCommitted"));
+                Assert.False(App.OnUi(() => Field<Button>(form, "SaveButton").Visible));
+            });
         }
     }
 }
