@@ -399,7 +399,9 @@ namespace FentaVia.Validator
 
                     string allCSV = "";
 
-                    string a = "C:\\FentaVia\\640i\\Data\\";
+                    // Mono's Directory calls keep backslashes (even with MONO_IOMAP=all) while its file calls
+                    // map them, so no row could be written; with the system separator it is C:/FentaVia/640i/Data/.
+                    string a = "C:\\FentaVia\\640i\\Data\\".Replace('\\', Path.DirectorySeparatorChar);
                     if (!Directory.Exists(a))
                         Directory.CreateDirectory(a);
 
@@ -785,7 +787,9 @@ namespace FentaVia.Validator
 
             string allCSV = "";
 
-            string a = "C:\\FentaVia\\640i\\Data\\";
+            // Mono's Directory calls keep backslashes (even with MONO_IOMAP=all) while its file calls
+            // map them, so no row could be written; with the system separator it is C:/FentaVia/640i/Data/.
+            string a = "C:\\FentaVia\\640i\\Data\\".Replace('\\', Path.DirectorySeparatorChar);
             if (!Directory.Exists(a))
                 Directory.CreateDirectory(a);
 

@@ -342,8 +342,9 @@ namespace FentaVia.Validator
         }
         private void openCal(DateTimePicker datepick)
         {
-            // The picker sits under the picture box. F4 on the focused picker opens its calendar,
-            // without user32 (which Mono lacks).
+            // The picker sits under the picture box. F4 on the focused picker opens its calendar
+            // (no user32, which Mono lacks). Mono's SendKeys does not reach the picker, so there the
+            // click only focuses it and the user's own F4 opens the calendar.
             datepick.Focus();
             SendKeys.Send("{F4}");
         }

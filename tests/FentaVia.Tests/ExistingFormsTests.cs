@@ -186,9 +186,10 @@ namespace FentaVia.Tests
         [Fact]
         public void BasicFlowAppendsACsvRowOfTheStandInsReadings()
         {
-            // Where the program writes it; under Mono a relative "C:" folder (see the note).
-            string file = "C:\\FentaVia\\640i\\Data\\CalData-" + App.StandIn.Get("Info;Srnm") + ".csv";
+            // Under Mono: C:/FentaVia/640i/Data/ in the working folder.
+            string file = Path.Combine("C:", "FentaVia", "640i", "Data", "CalData-" + App.StandIn.Get("Info;Srnm") + ".csv");
             Form form = Show(() => new BasicFlow(App.Meter));
+            Timer boxes = AnswerMessageBoxes();
             try
             {
                 Assert.True(App.WaitFor(() => App.OnUi(() => C<ComboBox>(form, "HordGasNameCB").Text != "" && C<TextBox>(form, "SerialNumberTextBox").Text != "" && F(form, "sPack") != null), 30000));
@@ -200,7 +201,7 @@ namespace FentaVia.Tests
             }
             finally
             {
-                App.OnUi(() => form.Close());
+                App.OnUi(() => { boxes.Stop(); form.Close(); });
             }
         }
 
@@ -314,6 +315,7 @@ namespace FentaVia.Tests
             // Before any Cal1 reply a poll tick saves nothing.
             Answered();
             Form form = App.OnUi(() => { Form f = new BasicFlow(App.Meter); f.Show(); ((Timer)F(f, "timer1")).Stop(); Call(f, "pollTimer_Tick"); return f; });
+            Timer boxes = AnswerMessageBoxes();
             try
             {
                 ListView rows = C<ListView>(form, "listView1");
@@ -337,7 +339,7 @@ namespace FentaVia.Tests
             }
             finally
             {
-                App.OnUi(() => form.Close());
+                App.OnUi(() => { boxes.Stop(); form.Close(); });
                 MainMenu.iFirm = firmware;
             }
         }

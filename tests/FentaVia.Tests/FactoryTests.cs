@@ -46,7 +46,9 @@ namespace FentaVia.Tests
 
         private static bool SplineRead(HordSpline f)
         {
-            return Field<int>(f, "oldSplineCount") != 0;
+            // Pnts is the last opening read; a short queue means no point reads (this form's, or
+            // an earlier form's) are still waiting to overwrite the boxes.
+            return Field<int>(f, "oldSplineCount") != 0 && App.Meter.QueueSize < 3;
         }
 
         private static bool StandInHolds(string key, double value)
@@ -93,6 +95,7 @@ namespace FentaVia.Tests
             With(() => new HordSpline(App.Meter), SplineRead, form =>
             {
                 int gas = Field<int>(form, "gasIndex");
+                System.Threading.Thread.Sleep(1000);
                 // A spreadsheet paste: ten rows and the empty line after the last one.
                 string paste = string.Join("\r\n", Enumerable.Range(1, 10).Select(i => i * 10 + "\t" + (i * 10 + 1))) + "\r\n";
                 App.Main.BeginInvoke(new MethodInvoker(() => Call(form, "importBTN_Click")));
