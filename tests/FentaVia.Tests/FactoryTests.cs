@@ -32,6 +32,8 @@ namespace FentaVia.Tests
         /// </summary>
         private static void With<T>(Func<T> create, Func<T, bool> read, Action<T> test) where T : Form
         {
+            // Reads still queued by forms closed earlier would answer this form after its own.
+            App.Meter.Flush();
             T form = App.OnUi(() => { T f = create(); f.Show(); return f; });
             try
             {
@@ -46,9 +48,8 @@ namespace FentaVia.Tests
 
         private static bool SplineRead(HordSpline f)
         {
-            // Pnts is the last opening read; a short queue means no point reads (this form's, or
-            // an earlier form's) are still waiting to overwrite the boxes.
-            return Field<int>(f, "oldSplineCount") != 0 && App.Meter.QueueSize < 3;
+            // Pnts is the last opening read: after it no point reply can overwrite the boxes.
+            return Field<int>(f, "oldSplineCount") != 0;
         }
 
         private static bool StandInHolds(string key, double value)
@@ -95,7 +96,6 @@ namespace FentaVia.Tests
             With(() => new HordSpline(App.Meter), SplineRead, form =>
             {
                 int gas = Field<int>(form, "gasIndex");
-                System.Threading.Thread.Sleep(1000);
                 // A spreadsheet paste: ten rows and the empty line after the last one.
                 string paste = string.Join("\r\n", Enumerable.Range(1, 10).Select(i => i * 10 + "\t" + (i * 10 + 1))) + "\r\n";
                 App.Main.BeginInvoke(new MethodInvoker(() => Call(form, "importBTN_Click")));
@@ -114,7 +114,7 @@ namespace FentaVia.Tests
         {
             With(() => new HordSpline(App.Meter), SplineRead, form =>
             {
-                App.OnUi(() =>
+                string[] fourth = App.OnUi(() =>
                 {
                     for (int i = 1; i <= 10; i++)
                     {
@@ -123,10 +123,11 @@ namespace FentaVia.Tests
                     }
                     Field<TextBox>(form, "CaliPointsTextBox").Text = "3";
                     Call(form, "recalcButton_Click");
+                    return new[] { Field<TextBox>(form, "MeasuredTextBox4").Text, Field<TextBox>(form, "ActualTextBox4").Text };
                 });
                 // The box at the new count (the 4th) was cleared like the rest, not left with "40".
-                Assert.Equal(0.0, Convert.ToDouble(Text(Field<TextBox>(form, "MeasuredTextBox4"))));
-                Assert.Equal(0.0, Convert.ToDouble(Text(Field<TextBox>(form, "ActualTextBox4"))));
+                Assert.Equal(0.0, Convert.ToDouble(fourth[0]));
+                Assert.Equal(0.0, Convert.ToDouble(fourth[1]));
             });
         }
 
@@ -134,7 +135,7 @@ namespace FentaVia.Tests
         public void ClosedSplineFormHearsNoMoreUnitOrConditionReplies()
         {
             HordSpline closed = null;
-            With(() => new HordSpline(App.Meter), SplineRead, form => closed = form);
+            With(() => new HordSpline(App.Meter), f => true, form => closed = form);
             Assert.DoesNotContain(Handlers(UserEventParser.getInstance(), "UserGuniEvent"), d => d.Target == closed);
             Assert.DoesNotContain(Handlers(UserEventParser.getInstance(), "UserPrsiEvent"), d => d.Target == closed);
             Assert.DoesNotContain(Handlers(ConditionsEventParser.getInstance(), "ConditionsStandardTempEvent"), d => d.Target == closed);

@@ -404,8 +404,8 @@ namespace I640RS232
                             // Each queued command opens a new TCP connection, sends the command,
                             // does one read, and closes the connection. The bytes received, less the
                             // terminating CR, are queued as the reply. The read already waits for the
-                            // meter, so no further pause is added: one command per loop (200 ms),
-                            // as on the serial route, keeps up with the main window's polling.
+                            // meter, so no pause follows while commands are waiting (below): with
+                            // pauses the link fell behind the main window's own polling.
                             System.Net.Sockets.TcpClient socket = new System.Net.Sockets.TcpClient();
                             socket.Connect(((RS232)mf232).ipAddress, ((RS232)mf232).ipPort);
                             System.Net.Sockets.NetworkStream stream = socket.GetStream();
@@ -428,7 +428,8 @@ namespace I640RS232
                 }
                 try
                 {
-                    System.Threading.Thread.Sleep(200);
+                    if (!((RS232)mf232).ipActiveFlag || ((RS232)mf232).mSendQueue.Count == 0)
+                        System.Threading.Thread.Sleep(200);
                 }
                 catch(System.Threading.ThreadInterruptedException ex)  // thread process aborted - clean out the queue.
                 {
