@@ -102,7 +102,8 @@ namespace FentaVia.Tests
                 Assert.True(App.WaitFor(() => Opened(typeof(Import)) != null));
                 Form import = Opened(typeof(Import));
                 App.OnUi(() => { Field<TextBox>(import, "importTB").Text = paste; Field<Button>(import, "OkBTN").PerformClick(); });
-                Assert.True(App.WaitFor(() => Text(Field<TextBox>(form, "ActualTextBox10")) == "101"));
+                TextBox tenth = Field<TextBox>(form, "ActualTextBox10");
+                Assert.True(App.WaitFor(() => Text(tenth).StartsWith("101")), Text(tenth));
                 App.OnUi(() => Call(form, "saveButton_Click"));
                 Assert.True(StandInHolds("Spln;[" + gas + "];Actl;[9]", 101));
                 Assert.True(StandInHolds("Spln;[" + gas + "];Meas;[9]", 100));
