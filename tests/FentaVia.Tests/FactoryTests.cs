@@ -99,9 +99,9 @@ namespace FentaVia.Tests
                 // A spreadsheet paste: ten rows and the empty line after the last one.
                 string paste = string.Join("\r\n", Enumerable.Range(1, 10).Select(i => i * 10 + "\t" + (i * 10 + 1))) + "\r\n";
                 App.Main.BeginInvoke(new MethodInvoker(() => Call(form, "importBTN_Click")));
-                Assert.True(App.WaitFor(() => Opened(typeof(Import)) != null));
+                Assert.True(App.WaitFor(() => App.OnUi(() => Opened(typeof(Import)) != null && Opened(typeof(Import)).Visible)));
                 Form import = Opened(typeof(Import));
-                App.OnUi(() => { Field<TextBox>(import, "importTB").Text = paste; Field<Button>(import, "OkBTN").PerformClick(); });
+                App.OnUi(() => { Field<TextBox>(import, "importTB").Text = paste; Call(import, "OkBTN_Click"); });
                 TextBox tenth = Field<TextBox>(form, "ActualTextBox10");
                 Assert.True(App.WaitFor(() => Text(tenth).StartsWith("101")), Text(tenth));
                 App.OnUi(() => Call(form, "saveButton_Click"));
