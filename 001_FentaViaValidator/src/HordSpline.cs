@@ -2095,7 +2095,11 @@ private void meter_PacketPlot1Event(Object sender, RS232.MeterEventArgs e)
         {
             HordSpline.impSpline = "";
             Import input = new Import();
+            // As for the gas load, iParent keeps the dialog's disabling of this form (Mono raises
+            // EnabledChanged for it) from running a gas change that rereads the points over the import.
+            iParent = 1;
             input.ShowDialog();
+            iParent = 0;
             if (HordSpline.impSpline.Length > 0)
             {
                 // CR is dropped and lines are split on LF. Example: "1.5\t2.0\r\n3.0\t4.1" gives

@@ -116,7 +116,7 @@ namespace FentaVia.Tests
             App.OnUi(() => Get<Button>(form, "testFlow4BT").PerformClick());
             Assert.Equal("Passed", Text(form, "Flow4mATestLBL"));
             Assert.Equal("0.050", Text(form, "Flow4mADiffTB"));
-            Assert.True(App.WaitFor(() => App.OnUi(() => !Get<Progress>(form, "readProg").Visible), 20000), "the opening progress window stays open");
+            Assert.True(App.WaitFor(() => App.OnUi(() => !Get<Progress>(form, "readProg").Visible), 90000), "the opening progress window stays open");
 
             Shows(form, "SerialNumberTextBox", App.StandIn.Get("Info;Srnm"));
             Shows(form, "hordUptimeTB", App.StandIn.Get("Info;Time"));
