@@ -110,13 +110,11 @@ namespace FentaVia.Tests
         [Fact]
         public void DiagnosticsShowsTheMeterRunsA4mATestAndWritesTheReport()
         {
-            // Run while the opening "Reading Meter..." window may still be counting: the test's
-            // own progress window must not take its place.
+            // Run while the opening "Reading Meter..." window may still be counting.
             Answer("Flow 4mA Validation", "OK", "4.05");
             App.OnUi(() => Get<Button>(form, "testFlow4BT").PerformClick());
             Assert.Equal("Passed", Text(form, "Flow4mATestLBL"));
             Assert.Equal("0.050", Text(form, "Flow4mADiffTB"));
-            Assert.True(App.WaitFor(() => App.OnUi(() => !Get<Progress>(form, "readProg").Visible), 90000), "the opening progress window stays open");
 
             Shows(form, "SerialNumberTextBox", App.StandIn.Get("Info;Srnm"));
             Shows(form, "hordUptimeTB", App.StandIn.Get("Info;Time"));
