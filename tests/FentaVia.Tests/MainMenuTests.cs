@@ -34,7 +34,9 @@ namespace FentaVia.Tests
             Assert.Equal("Port is Active.", Text("statusBar1"));
             Assert.Equal(App.StandIn.Get("Gas_;[0];Gnic"), Text("GasUnitsLBL"));
             Assert.Equal(App.StandIn.Get("Info;Srnm"), Text("SerialNumberTextBox"));
-            Assert.True(App.WaitFor(() => Text("FlowLabel").EndsWith(" SCFS")), Text("FlowLabel"));
+            // Another test may have changed the units; the number is the stand-in's flow (it varies 1 %).
+            double meter = Convert.ToDouble(App.StandIn.Get("Runt;Flow"));
+            Assert.True(App.WaitFor(() => Math.Abs(Convert.ToDouble(Text("FlowLabel").Split(' ')[0]) - meter) < meter * 0.05), Text("FlowLabel"));
             Assert.True(App.OnUi(() => App.Main.Enabled));
         }
 
