@@ -160,21 +160,6 @@ namespace FentaVia.Validator
 
 
       /// <summary>
-      /// BackgroundWorker events run off the UI thread, apart from the progress and completion
-      /// handlers. Any control touched from DoWork must be marshalled through Invoke.
-      /// </summary>
-      /// <summary>
-      /// The Measured and Actual boxes are numbered 1 to 10 as pairs. Adding or removing a
-      /// calibration point means changing both sets together, along with the label next to them.
-      /// </summary>
-      /// <summary>
-      /// The B boxes run 1 to 17 and are not one contiguous visual block. Code that walks them by
-      /// number has to cover every index.
-      /// </summary>
-      /// <summary>
-      /// Windows Forms timers tick on the UI thread. A long handler will block the window.
-      /// </summary>
-      /// <summary>
       /// Treats the value as whole seconds since 1970-01-01 00:00:00 UTC and returns a UTC
       /// DateTime, not local time. For example, 86400 gives 1970-01-02 00:00 UTC. A negative value
       /// gives a date before 1970. A millisecond timestamp passed here would land far in the future

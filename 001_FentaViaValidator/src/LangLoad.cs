@@ -341,7 +341,6 @@ namespace FentaVia.Validator
             }
             catch (WebException ex)
             {
-                worker.CancelAsync();
                 MessageBox.Show(ex.Message, "Download Error");
             }
             worker.CancelAsync();

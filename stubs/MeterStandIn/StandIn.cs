@@ -130,7 +130,7 @@ namespace MeterStandIn
                 {
                     if (body.StartsWith("Totz;Rset"))
                         lock (resetAt)
-                            resetAt[body.Substring(9)] = DateTime.Now;
+                            resetAt[GasNumber(body.Substring(9))] = DateTime.Now;
                     return body;
                 }
                 int cut = body.LastIndexOf(';');
@@ -160,17 +160,18 @@ namespace MeterStandIn
                 // Packets: the fields the forms index after "01Pack;Code" (field 2 on).
                 case "Pack;FlTm":   // flow;unit;temp;unit (MainMenu, BasicFlow, MeterDiagnostics)
                     return Text(Live("Runt;Flow")) + ";" + Get("Pack;FlTm;Funt") + ";" + Text(Live("Runt;Temp")) + ";" + Get("Pack;FlTm;Tunt");
-                case "Pack;Plt1":   // flow;temp;pres;T1;watts (field 6, BasicFlow);T2;T3;T4
-                    return Join(Live("Runt;Flow"), Live("Runt;Temp"), Live("Runt;Pres"), Live("Math;T1"),
-                        Live("Math;W"), Live("Math;T2"), Live("Math;T3"), Live("Math;T4"));
+                case "Pack;Plt1":   // flow;velocity;temp;pres;watts (MeterPlotter's User plot; watts field 6)
+                    return Join(Live("Runt;Flow"), Velocity(), Live("Runt;Temp"), Live("Runt;Pres"), Live("Math;W"));
                 case "Pack;Temp":   // T1;T2;T3;T4;gas;ambient (MeterPlotter plots field 2 - field 4)
                     return Join(Live("Math;T1"), Live("Math;T2"), Live("Math;T3"), Live("Math;T4"),
                         Live("Runt;Temp"), Live("Runt;Temp"));
                 case "Pack;Adc":    // eight ADC channels (MeterPlotter plots fields 2 to 9)
                     return Join(Live("Math;T1"), Live("Math;T2"), Live("Math;T3"), Live("Math;T4"),
                         Live("Math;W"), Live("Runt;Pres"), Live("Runt;Temp"), Live("Runt;Flow"));
-                case "Pack;Dac":    // velocity, temperature, pressure and flow outputs
-                    return Join(Live("Runt;Flow"), Live("Runt;Temp"), Live("Runt;Pres"), Live("Runt;Flow"));
+                case "Pack;Dac":    // flow, velocity, temperature and pressure outputs (MeterPlotter's DAC plot)
+                    return Join(Live("Runt;Flow"), Velocity(), Live("Runt;Temp"), Live("Runt;Pres"));
+                case "Util;Gasn":   // the active gas slot's name
+                    return Get("Gas_;[" + Get("User;Gasi") + "];Name");
                 case "Pack;Cal1":   // fields 2 to 13 as BasicFlow and HordSpline read them
                     double flow = Live("Runt;Flow");
                     return Join(flow, Live("Runt;Temp"), Live("Runt;Pres"), Live("Math;W"), Live("Math;T1"),
@@ -196,12 +197,28 @@ namespace MeterStandIn
             return Number(Get(key)) * (1 + 0.005 * Math.Sin(step + key.GetHashCode() % 7));
         }
 
+        /// <summary>
+        /// The live flow divided by the pipe's inside area: Pipe;Diam taken in inches, so SCFS
+        /// gives ft/s.
+        /// </summary>
+        private double Velocity()
+        {
+            double feet = Number(Get("Pipe;Diam")) / 12;
+            return feet > 0 ? Live("Runt;Flow") / (Math.PI * feet * feet / 4) : 0;
+        }
+
+        /// <summary>A totalizer's gas number, "1" to "4"; the unnumbered one is the active gas's (User;Gasi + 1).</summary>
+        private string GasNumber(string suffix)
+        {
+            return suffix != "" ? suffix : (Number(Get("User;Gasi")) + 1).ToString(CultureInfo.InvariantCulture);
+        }
+
         /// <summary>Flow integrated (per minute) since start or the matching Totz;Rset.</summary>
         private double Total(string suffix)
         {
             DateTime from;
             lock (resetAt)
-                if (!resetAt.TryGetValue(suffix, out from))
+                if (!resetAt.TryGetValue(GasNumber(suffix), out from))
                     from = started;
             return Number(Get("Runt;Flow")) * (DateTime.Now - from).TotalMinutes;
         }

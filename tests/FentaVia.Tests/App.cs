@@ -64,6 +64,16 @@ namespace FentaVia.Tests
             return true;
         }
 
+        /// <summary>
+        /// Waits until every command queued so far has been sent: the send queue empties, and the
+        /// last one sent has its reply.
+        /// </summary>
+        public static void Sent()
+        {
+            Assert.True(WaitFor(() => Meter.QueueSize == 0, 60000), "the meter's queue did not empty");
+            Thread.Sleep(600);
+        }
+
         private static void Start()
         {
             lock (gate)

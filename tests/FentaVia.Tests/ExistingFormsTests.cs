@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using FentaVia.EventSupport;
 using FentaVia.Validator;
@@ -15,8 +16,10 @@ using Timer = System.Windows.Forms.Timer;
 namespace FentaVia.Tests
 {
     /// <summary>
-    /// The settings forms the main window opens (issue 5), each on the UI thread with the main
-    /// window's meter, against the stand-in; then the faults mended in them.
+    /// The forms the main window opens for pipe, units and gas, totalizers, conditions, cut-off,
+    /// meter information, span, the live plot, data capture, the gas database and the help
+    /// pictures, each on the UI thread with the main window's meter, against the stand-in; then the
+    /// faults mended in them.
     /// </summary>
     public class ExistingFormsTests
     {
@@ -67,9 +70,10 @@ namespace FentaVia.Tests
         /// <summary>
         /// Opens the form, waits until control (one of the form's last reads) shows the stand-in's
         /// value as shown and the few reads after it are answered, edits control (or edited) to
-        /// value and saves, and waits until the stand-in holds value under key. Puts back after.
+        /// value and saves, and waits until the stand-in holds value under key and then holds.
+        /// Puts back after.
         /// </summary>
-        private static void ShowsAndSaves(Func<Form> make, string control, string shown, string handler, string button, string key, string value, string edited = null)
+        private static void ShowsAndSaves(Func<Form> make, string control, string shown, string handler, string button, string key, string value, string edited = null, Func<bool> then = null)
         {
             string seeded = App.StandIn.Get(key);
             Form form = Show(make);
@@ -80,6 +84,8 @@ namespace FentaVia.Tests
                 System.Threading.Thread.Sleep(1000);
                 Edit(form, edited ?? control, value, handler, button);
                 Assert.True(App.WaitFor(() => App.StandIn.Get(key) == value, 45000), key + " = " + App.StandIn.Get(key));
+                if (then != null)
+                    Assert.True(App.WaitFor(then, 30000));
             }
             finally
             {
@@ -120,6 +126,22 @@ namespace FentaVia.Tests
         public void HordUserSavesTheFlowUnit()
         {
             ShowsAndSaves(() => new HordUser(App.Meter), "HordGasNameCB", "Air", "HordUserGasUnitCB_SelectionChangeCommitted", "SaveUnits", "User;Guni", "1", "HordUserGasUnitCB");
+        }
+
+        [Fact]
+        public void HordUserChangesTheActiveGasAndTheMainWindowNamesIt()
+        {
+            int gas = MainMenu.gasIndex;
+            try
+            {
+                ShowsAndSaves(() => new HordUser(App.Meter), "HordGasNameCB", "Air", "HordGasNameCB_SelectionChangeCommitted", "SaveUnits", "User;Gasi", "2", null,
+                    () => App.OnUi(() => App.Main.Controls.Find("GasNameTextBox", true)[0].Text) == App.StandIn.Get("Gas_;[2];Name"));
+            }
+            finally
+            {
+                MainMenu.gasIndex = gas;
+                App.Meter.ReadMeter("Util", ";Gasn");
+            }
         }
 
         [Fact]
@@ -175,7 +197,16 @@ namespace FentaVia.Tests
             {
                 Assert.True(App.WaitFor(() => App.OnUi(() => ((Queue)F(form, "plotQ")).Count) >= 2));
                 // The live flow varies by up to 1% about the stand-in's base.
-                Assert.InRange(double.Parse(App.OnUi(() => C<TextBox>(form, "midBox").Text)), double.Parse(App.StandIn.Get("Runt;Flow")) * 0.99, double.Parse(App.StandIn.Get("Runt;Flow")) * 1.01);
+                TextBox mid = C<TextBox>(form, "midBox");
+                Assert.InRange(double.Parse(App.OnUi(() => mid.Text)), double.Parse(App.StandIn.Get("Runt;Flow")) * 0.99, double.Parse(App.StandIn.Get("Runt;Flow")) * 1.01);
+                // Temperature, the third button, is the stand-in's temperature in the User and DAC plots.
+                double temp = double.Parse(App.StandIn.Get("Runt;Temp"));
+                Func<bool> plotsTemp = () => { double v; return double.TryParse(App.OnUi(() => mid.Text), out v) && Math.Abs(v - temp) <= temp * 0.01; };
+                App.OnUi(() => C<RadioButton>(form, "radioButton3").Checked = true);
+                Assert.True(App.WaitFor(plotsTemp), "User: " + App.OnUi(() => mid.Text));
+                App.OnUi(() => mid.Text = "");
+                Call(form, "dACToolStripMenuItem_Click");
+                Assert.True(App.WaitFor(plotsTemp), "DAC: " + App.OnUi(() => mid.Text));
             }
             finally
             {
@@ -273,6 +304,37 @@ namespace FentaVia.Tests
         }
 
         [Fact]
+        public void MultiTotalizerResetOfTheActiveGasKeepsItsTotalNearZero()
+        {
+            // The active gas's box shows both its numbered total and the main window's unnumbered one.
+            int gas = MainMenu.gasIndex;
+            string n = gas == 0 ? "" : (gas + 1).ToString();
+            App.StandIn.Set("User;Gasi", gas.ToString());
+            Form form = Show(() => new MultiTotalizer(App.Meter));
+            try
+            {
+                TextBox total = C<TextBox>(form, "HordTotalizerTotal" + n);
+                Func<double> shown = () => { double v; return double.TryParse(App.OnUi(() => total.Text), out v) ? v : double.NaN; };
+                Assert.True(App.WaitFor(() => shown() >= 6, 60000), total.Text);
+                Task<string> ask = GasLoadTests.Answer("Yes");
+                App.OnUi(() => C<Button>(form, "resetTotalizerButton" + n).PerformClick());
+                Assert.StartsWith("Do you really want to reset the totalized flow", ask.Result);
+                Assert.True(App.WaitFor(() => shown() < 1, 30000), total.Text);
+                // Several polls of both totals: none brings back the total from before the reset.
+                DateTime end = DateTime.Now.AddSeconds(10);
+                while (DateTime.Now < end)
+                {
+                    Assert.True(shown() < 3, total.Text);
+                    System.Threading.Thread.Sleep(200);
+                }
+            }
+            finally
+            {
+                App.OnUi(() => form.Close());
+            }
+        }
+
+        [Fact]
         public void MultiTotalizerKeepsTheActiveGasBaselinesOnSingleGasFirmware()
         {
             string firmware = MainMenu.iFirm, seededLock = App.StandIn.Get("Totz;Lock");
@@ -351,6 +413,7 @@ namespace FentaVia.Tests
             try
             {
                 App.Meter.ReadMeter("Mcns", ";C;[0]");
+                App.Sent();
                 bool boxed = App.WaitFor(() => App.OnUi(() => Application.OpenForms.Cast<Form>().Any(f => f.Text == "Unhandled Tchn Event")), 3000);
                 foreach (Form f in App.OnUi(() => Application.OpenForms.Cast<Form>().Where(b => b.Text == "Unhandled Tchn Event").ToList()))
                     f.BeginInvoke((Action)f.Close);
@@ -363,7 +426,7 @@ namespace FentaVia.Tests
         }
 
         [Fact]
-        public void HordInfoKeepsSaveHiddenBeforeRepliesAndItsCalendarButtonWorksUnderMono()
+        public void HordInfoKeepsSaveHiddenBeforeRepliesAndItsCalendarButtonFocusesThePicker()
         {
             // The admin (iUser 0) sees the calendar buttons. In one UI call, so no reply has
             // reached the boxes yet.

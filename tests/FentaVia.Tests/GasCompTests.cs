@@ -156,7 +156,9 @@ namespace FentaVia.Tests
             App.OnUi(() => { gc.slot = 1; Get<ComboBox>("gasIndex").SelectedIndex = 1; gc.BeginInvoke(new Action(() => Call("loadGas"))); });
             Answer("No").Wait();
             Answer("Yes").Wait();
-            Assert.False(App.WaitFor(() => App.StandIn.Get("Mcns;CGas;[10];[0]") != "3", 3000));
+            App.OnUi(() => { });  // loadGas has returned
+            App.Sent();
+            Assert.Equal("3", App.StandIn.Get("Mcns;CGas;[10];[0]"));
             Assert.Equal(1, MainMenu.qCount);
             Assert.Equal(date, App.OnUi(() => Get<Label>("credit").Text));
         }

@@ -35,7 +35,7 @@ namespace FentaVia.Tests
         }
 
         // From another thread: clicks `button` on the next message box and returns its text.
-        private static Task<string> Answer(string button)
+        internal static Task<string> Answer(string button)
         {
             const BindingFlags any = BindingFlags.NonPublic | BindingFlags.Instance;
             return Task.Run(() =>

@@ -40,6 +40,8 @@ namespace FentaVia.Tests
                 Control c = Find(form, control);
                 App.WaitFor(() => App.OnUi(() => c.Text) == shown, Wait);
                 Assert.Equal(shown, App.OnUi(() => c.Text));
+                // The form's last replies may still be on their way to the other boxes.
+                App.Sent();
                 App.OnUi(() =>
                 {
                     if (c is ComboBox) ((ComboBox)c).SelectedIndex = int.Parse(value);
@@ -86,6 +88,7 @@ namespace FentaVia.Tests
                 ((Button)Find(form, "SaveButton")).PerformClick();
             });
             Assert.Equal(seeded, App.OnUi(() => box.Text));
+            App.Sent();
             Assert.Equal(seeded, App.StandIn.Get("Alrm;Flow;Low"));
             App.OnUi(() => form.Close());
         }
