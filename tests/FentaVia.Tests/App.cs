@@ -1,6 +1,8 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using FentaVia.Validator;
 using MainMenu = FentaVia.Validator.MainMenu;
@@ -72,6 +74,32 @@ namespace FentaVia.Tests
         {
             Assert.True(WaitFor(() => Meter.QueueSize == 0, 60000), "the meter's queue did not empty");
             Thread.Sleep(600);
+        }
+
+        /// <summary>
+        /// From another thread: clicks button on the next message box and returns the box's text.
+        /// </summary>
+        public static Task<string> AnswerMessageBox(string button, int timeoutMs)
+        {
+            const BindingFlags any = BindingFlags.NonPublic | BindingFlags.Instance;
+            return Task.Run(() =>
+            {
+                string text = null;
+                WaitFor(() => OnUi(() =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                    {
+                        Button b = (f.GetType().GetField("buttons", any)?.GetValue(f) as Button[])?.FirstOrDefault(x => x != null && x.Text.Replace("&", "") == button);
+                        if (b == null)
+                            continue;
+                        text = (string)f.GetType().GetField("msgbox_text", any).GetValue(f);
+                        b.PerformClick();
+                        return true;
+                    }
+                    return false;
+                }), timeoutMs);
+                return text;
+            });
         }
 
         private static void Start()

@@ -316,7 +316,7 @@ namespace FentaVia.Tests
                 TextBox total = C<TextBox>(form, "HordTotalizerTotal" + n);
                 Func<double> shown = () => { double v; return double.TryParse(App.OnUi(() => total.Text), out v) ? v : double.NaN; };
                 Assert.True(App.WaitFor(() => shown() >= 6, 60000), total.Text);
-                Task<string> ask = GasLoadTests.Answer("Yes");
+                Task<string> ask = App.AnswerMessageBox("Yes", 90000);
                 App.OnUi(() => C<Button>(form, "resetTotalizerButton" + n).PerformClick());
                 Assert.StartsWith("Do you really want to reset the totalized flow", ask.Result);
                 Assert.True(App.WaitFor(() => shown() < 1, 30000), total.Text);

@@ -65,28 +65,7 @@ namespace FentaVia.Tests
         }
 
         // From another thread: clicks `button` on the next message box and returns its text.
-        private static Task<string> Answer(string button)
-        {
-            return Task.Run(() =>
-            {
-                string text = null;
-                App.WaitFor(() => App.OnUi(() =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                    {
-                        Button[] buttons = f.GetType().GetField("buttons", Any)?.GetValue(f) as Button[];
-                        Button b = buttons?.FirstOrDefault(x => x != null && x.Text.Replace("&", "") == button);
-                        if (b == null)
-                            continue;
-                        text = (string)f.GetType().GetField("msgbox_text", Any).GetValue(f);
-                        b.PerformClick();
-                        return true;
-                    }
-                    return false;
-                }), 300000);
-                return text;
-            });
-        }
+        private static Task<string> Answer(string button) { return App.AnswerMessageBox(button, 300000); }
 
         private static T Dialog<T>() where T : Form
         {

@@ -35,28 +35,7 @@ namespace FentaVia.Tests
         }
 
         // From another thread: clicks `button` on the next message box and returns its text.
-        internal static Task<string> Answer(string button)
-        {
-            const BindingFlags any = BindingFlags.NonPublic | BindingFlags.Instance;
-            return Task.Run(() =>
-            {
-                string text = null;
-                App.WaitFor(() => App.OnUi(() =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                    {
-                        Button b = (f.GetType().GetField("buttons", any)?.GetValue(f) as Button[])?.FirstOrDefault(x => x != null && x.Text.Replace("&", "") == button);
-                        if (b == null)
-                            continue;
-                        text = (string)f.GetType().GetField("msgbox_text", any).GetValue(f);
-                        b.PerformClick();
-                        return true;
-                    }
-                    return false;
-                }), 90000);
-                return text;
-            });
-        }
+        private static Task<string> Answer(string button) { return App.AnswerMessageBox(button, 90000); }
 
         // A 72-line qTherm gas file (the layout writeLoad sends): name, 41 coefficients, ...
         private static string[] GasFile(string name)
