@@ -208,7 +208,7 @@ namespace FentaVia.Validator
                 // This test is the exact negation of the one in RuntimeEventHandler's "Flow" case,
                 // so only one source writes basicFlowTextBox. For example, "v1.0.73" takes cal
                 // flow from packet field 12, and "v1.0.72" takes it from the runtime Flow reply.
-                if (Convert.ToInt32(MainMenu.iFirm.Split('.')[0].Replace("v", "")) >= 1 && Convert.ToInt32(MainMenu.iFirm.Split('.')[1]) >= 0 && Convert.ToInt32(MainMenu.iFirm.Split('.')[2]) > 72)
+                if (Convert.ToInt32(MainMenu.iFirm.Split('.')[0].Replace("v", "")) > 1 || (Convert.ToInt32(MainMenu.iFirm.Split('.')[0].Replace("v", "")) == 1 && (Convert.ToInt32(MainMenu.iFirm.Split('.')[1]) > 0 || (Convert.ToInt32(MainMenu.iFirm.Split('.')[1]) == 0 && Convert.ToInt32(MainMenu.iFirm.Split('.')[2]) > 72))))
                 {
                     cLib.SetTextBox(basicFlowTextBox, _packageList[12], "f10");
                 }
@@ -226,9 +226,9 @@ namespace FentaVia.Validator
             switch (res)
             {
                 case "Flow":
-                    // Runtime Flow is shown only for firmware at or below patch 72. Newer firmware
+                    // Runtime Flow is shown only for firmware at or below v1.0.72. Newer firmware
                     // gets cal flow from the Cal1 packet instead.
-                    if (Convert.ToInt32(MainMenu.iFirm.Split('.')[0].Replace("v", "")) < 1 || Convert.ToInt32(MainMenu.iFirm.Split('.')[1]) < 0 || Convert.ToInt32(MainMenu.iFirm.Split('.')[2]) <= 72)
+                    if (Convert.ToInt32(MainMenu.iFirm.Split('.')[0].Replace("v", "")) < 1 || (Convert.ToInt32(MainMenu.iFirm.Split('.')[0].Replace("v", "")) == 1 && (Convert.ToInt32(MainMenu.iFirm.Split('.')[1]) < 0 || (Convert.ToInt32(MainMenu.iFirm.Split('.')[1]) == 0 && Convert.ToInt32(MainMenu.iFirm.Split('.')[2]) <= 72))))
                     {
                         cLib.SetTextBox(basicFlowTextBox, data, "f10");
                     }
@@ -321,6 +321,7 @@ namespace FentaVia.Validator
 
         private void SaveDataBTN_Click(object sender, EventArgs e)
         {
+            double targetFlow;
 
             if (Poll.Checked == true)
             {
@@ -332,16 +333,20 @@ namespace FentaVia.Validator
                     {
                         MessageBox.Show("Please enter a Target Flow rate.");
                     }
+                    else if (!double.TryParse(targFlow.Text, out targetFlow))
+                    {
+                        MessageBox.Show("Please enter a numeric Target Flow rate.");
+                    }
                     else
                     {
-                        SaveDataBTN.Text = "Stop Data Acquire";
-                        SaveDataBTN.BackColor = System.Drawing.Color.Red;
-                        isPolling = 1;
-                        pollTimer.Enabled = true;
                         // pollInterval holds seconds, and the timer wants milliseconds. For
                         // example, "300" gives 300000 ms, which still fits Int16 parsing of the
                         // seconds value.
                         pollTimer.Interval = Convert.ToInt16(pollInterval.Text) * 1000;
+                        SaveDataBTN.Text = "Stop Data Acquire";
+                        SaveDataBTN.BackColor = System.Drawing.Color.Red;
+                        isPolling = 1;
+                        pollTimer.Enabled = true;
                         pollTimer.Start();
                     }
                 }
@@ -364,6 +369,10 @@ namespace FentaVia.Validator
                 if (targFlow.Text == "")
                 {
                     MessageBox.Show("Please enter a Target Flow rate.");
+                }
+                else if (!double.TryParse(targFlow.Text, out targetFlow))
+                {
+                    MessageBox.Show("Please enter a numeric Target Flow rate.");
                 }
                 else
                 {
