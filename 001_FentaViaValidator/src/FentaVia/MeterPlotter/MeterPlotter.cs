@@ -324,7 +324,7 @@ namespace FentaVia.MeterPlotter
             try
             {
                 // Unparseable readings are not queued and do not trigger a redraw.
-                plotQ.Enqueue(Convert.ToSingle(sPlot));
+                plotQ.Enqueue(Convert.ToSingle(sPlot, CultureInfo.InvariantCulture));
                 
             }
             catch
