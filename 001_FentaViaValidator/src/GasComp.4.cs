@@ -778,6 +778,7 @@ namespace FentaVia.Validator
             string datapath1 = Application.StartupPath + "\\Fluids\\";
             string compconv = "";
             double water = 0;
+            string pctText = percent.Length == 0 ? "0" : percent;
 
             int compcnt = Comp.Items.Count;
             double factor1, factor2, factor3;
@@ -805,7 +806,7 @@ namespace FentaVia.Validator
                 {
                     if (Comp.Items[iCount].SubItems[0].Text.Length == 0 || ((Comp.SelectedIndices.Count > 0 && iCount == Comp.SelectedIndices[0]) && (Comp.Items[iCount].SubItems[0].Text != percent) && (percent != "")))
                     {
-                        water += Convert.ToDouble(percent);
+                        water += Convert.ToDouble(pctText);
                     }
                     else
                     {
@@ -832,9 +833,9 @@ namespace FentaVia.Validator
                             // Air takes three slots, so the array grows by two. Resizing from
                             // compcnt each time assumes at most one Air row.
                             Array.Resize(ref Moles, compcnt + 2);
-                            Moles[arrayP] = (Convert.ToDouble(percent) / 100) * factor1;
-                            Moles[arrayP + 1] = (Convert.ToDouble(percent) / 100) * factor2;
-                            Moles[arrayP + 2] = (Convert.ToDouble(percent) / 100) * factor3;
+                            Moles[arrayP] = (Convert.ToDouble(pctText) / 100) * factor1;
+                            Moles[arrayP + 1] = (Convert.ToDouble(pctText) / 100) * factor2;
+                            Moles[arrayP + 2] = (Convert.ToDouble(pctText) / 100) * factor3;
                             if (water > 0)
                             {
                                 // Scales a component by 100/(100 − water). Example: with water at
@@ -848,7 +849,7 @@ namespace FentaVia.Validator
                         }
                         else
                         {
-                            Moles[arrayP] = (Convert.ToDouble(percent) / 100);
+                            Moles[arrayP] = (Convert.ToDouble(pctText) / 100);
                             if (water > 0)
                             {
                                 Moles[arrayP] = Moles[arrayP] + ((((Moles[arrayP] * 100) / (100 - water)) * water) / 100);
