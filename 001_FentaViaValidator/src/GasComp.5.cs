@@ -290,15 +290,19 @@ namespace FentaVia.Validator {
                 wrGETURL = WebRequest.Create(sTimeURL);
 
                 Stream objStream;
-                objStream = wrGETURL.GetResponse().GetResponseStream();
-
-                StreamReader objReader = new StreamReader(objStream);
-
-                // Any non-empty first line counts as reachable. An empty body makes ReadLine
-                // return null and throws NullReferenceException, which neither catch handles.
-                if (objReader.ReadLine().Length > 0)
+                using (WebResponse objResponse = wrGETURL.GetResponse())
                 {
-                    end = true;
+                    objStream = objResponse.GetResponseStream();
+
+                    using (StreamReader objReader = new StreamReader(objStream))
+                    {
+                        // Any non-empty first line counts as reachable. An empty body makes ReadLine
+                        // return null and throws NullReferenceException, which neither catch handles.
+                        if (objReader.ReadLine().Length > 0)
+                        {
+                            end = true;
+                        }
+                    }
                 }
             }
             catch (PingException) { 
