@@ -101,13 +101,14 @@ namespace FentaVia.Validator
 					gasData[70] = Version.Text;
 					gasData[71] = iCal;
 					File.WriteAllLines(gasFile, gasData);
-					if (BTextBox8.Text.Length > 9) {
+					if (BTextBox8.Text.Length >= 9) {
 						EncryptFile(gasFile, gasFile + ".encrypt");
 						File.Delete(gasFile);
 						File.Move(gasFile + ".encrypt", gasFile);
 					}
                     localList();
 				} catch (IOException) {
+					throw;
 				}
 			} else {
 				MessageBox.Show("Please select Meter Gas to save.");
