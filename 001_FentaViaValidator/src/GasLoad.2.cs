@@ -84,7 +84,7 @@ namespace FentaVia.Validator
             }
             // The lock combo follows only the slot currently selected in gasIndex. Replies for
             // other slots just update cals.
-            if (cLib.GetCombo(gasIndex) == gasLoc)
+            if ((MainMenu.iUser == 0 || gasLoc > 0) && cLib.GetCombo(gasIndex) == (MainMenu.iUser == 0 ? gasLoc : gasLoc - 1))
             {
                 if (MainMenu.iUser == 0)
                 {
@@ -288,7 +288,7 @@ namespace FentaVia.Validator
                         // part and the version part (the third dot-separated part) match.
                         if (string.Compare(fileName[0], fileArray[0]) == 0) // same name
                         {
-                            if (string.Compare(fileName[2], fileArray[2]) == 0) // same version
+                            if (fileName.Length > 2 && fileArray.Length > 2 && string.Compare(fileName[2], fileArray[2]) == 0) // same version
                             {
                                 DialogResult answer = MessageBox.Show("The Gas File you are attempting to download is already present locally. Do you want to overwrite it?", "", MessageBoxButtons.YesNo);
                                 if (answer == DialogResult.Yes)
@@ -369,7 +369,7 @@ namespace FentaVia.Validator
                     // The version is taken from "(v2)" as "2" and checked against iVers for that
                     // slot. A match means the meter's gas is already stored, so no save is
                     // offered.
-                    if (localgas.Items[i].SubItems[0].Text == gasIndex.SelectedItem.ToString().Split('-')[1].Trim() && localgas.Items[i].SubItems[1].Text.Split('(')[1].Replace(")", "").Replace("v", "") == iVers[gasIndex.SelectedIndex].ToString())
+                    if (localgas.Items[i].SubItems[0].Text == gasIndex.SelectedItem.ToString().Split('-')[1].Trim() && localgas.Items[i].SubItems[1].Text.IndexOf('(') != -1 && localgas.Items[i].SubItems[1].Text.Split('(')[1].Replace(")", "").Replace("v", "") == iVers[gasIndex.SelectedIndex].ToString())
                     {
                         count = 0;
                     }
@@ -382,7 +382,7 @@ namespace FentaVia.Validator
                         System.Windows.Forms.DialogResult.Yes)
                     {
                         // Save the gas
-                        string previous = localgas.SelectedItems[0].Text;
+                        string previous = localgas.SelectedItems[0].SubItems[2].Text;
                         thisLoad = new Loading(1);
                         thisLoad.Show();
                         saveGas();
@@ -390,7 +390,7 @@ namespace FentaVia.Validator
                         MessageBox.Show(gasName + " has been successfully saved to your \"My Gases\" Database.");
                         for (int i = 0; i < localgas.Items.Count; i++)
                         {
-                            if (localgas.Items[i].Text == previous)
+                            if (localgas.Items[i].SubItems[2].Text == previous)
                             {
                                 localgas.Items[i].Selected = true;
                             }
