@@ -268,7 +268,7 @@ namespace FentaVia.Validator
 
                     if (String.Compare(lsplit[0], rsplit[0]) == 0)
                     {
-                        if (String.Compare(lsplit[2], rsplit[2]) < 0)
+                        if (Convert.ToInt32(lsplit[2].Replace("v", "")) < Convert.ToInt32(rsplit[2].Replace("v", "")))
                         {
                             bad = 0;
                         }
@@ -658,7 +658,7 @@ namespace FentaVia.Validator
         private void savegas_Click(object sender, EventArgs e)
         {
             gasData = new string[fieldCount];
-            if (gasIndex.SelectedIndex > 0)
+            if (gasIndex.SelectedIndex >= 0)
             {
                 inProg = 1;
                 syncAll();
