@@ -639,13 +639,13 @@ namespace FentaVia.Validator
         }
 
         /// <summary>
-        /// Accepts digits with optional leading digits and dots, and at least one trailing digit.
+        /// Accepts optional leading digits, at most one dot, and at least one trailing digit.
         /// Examples: "70", "14.696" and ".5" pass. "-40", "1e3", "70." and "" fail, so signs and
         /// exponents cannot be entered.
         /// </summary>
         private bool isStrFloat(string str)
         {
-            Match match = Regex.Match(str, @"^(\d)*(\.)*?(\d)+$", RegexOptions.IgnoreCase);
+            Match match = Regex.Match(str, @"^(\d)*(\.)?(\d)+$", RegexOptions.IgnoreCase);
             return (match.Success ? true : false);
         }
 
