@@ -877,9 +877,9 @@ namespace FentaVia.Validator
 
         private void HordPipeDiameterTextBox_KeyUp(object sender, KeyEventArgs e)
         {
-            // This pattern also accepts the empty string and runs of points. "" and "." are
+            // This pattern also accepts the empty string and a lone point. "" and "." are
             // filtered below before a schedule is matched.
-            Match m = Regex.Match(HordPipeDiameterTextBox.Text, @"^(\d)*(\.)*?(\d)*$", RegexOptions.IgnoreCase);
+            Match m = Regex.Match(HordPipeDiameterTextBox.Text, @"^(\d)*(\.)?(\d)*$", RegexOptions.IgnoreCase);
             // Runs on every key release so the colour and the Save button follow the text as it is
             // typed.
             if ((currDiameter != HordPipeDiameterTextBox.Text) ||
@@ -964,7 +964,7 @@ namespace FentaVia.Validator
         private bool isStrFloat(string str)
         {
             // No sign or exponent is allowed, and at least one digit must end the string.
-            Match m = Regex.Match(str, @"^(\d)*(\.)*?(\d)+$", RegexOptions.IgnoreCase);
+            Match m = Regex.Match(str, @"^(\d)*(\.)?(\d)+$", RegexOptions.IgnoreCase);
             if (m.Success)
             {
                 return true;
