@@ -519,10 +519,9 @@ namespace FentaVia.Validator {
 
             }
 
-            // The unit is written from the index text box, which holds the value from the last
-            // Tunt reply.
-            if (sUnit != HordTotalizerUnitsIndexTextBox.Text) {
-                mt.WriteMeter("Totz", ";Tunt;" + HordTotalizerUnitsIndexTextBox.Text);
+            // The unit is written from the index selected in the units combo.
+            if (sUnit != HordTotalizerUnitsCB.SelectedIndex.ToString()) {
+                mt.WriteMeter("Totz", ";Tunt;" + HordTotalizerUnitsCB.SelectedIndex.ToString());
                 thisProg.Increment();
             }
 
@@ -552,7 +551,7 @@ namespace FentaVia.Validator {
             sPulse = HordTotalizerBucketTextBox.Text;
             // Clearing sFlow lets the next Totl poll reply set a fresh baseline.
             sFlow = "";
-            sUnit = HordTotalizerUnitsIndexTextBox.Text;
+            sUnit = HordTotalizerUnitsCB.SelectedIndex.ToString();
 
             thisProg.Close();
 
