@@ -708,6 +708,7 @@ namespace FentaVia.Validator
             // change: UberGas when iUser is 0, GasLoad otherwise.
             if (HordGasNameCB.SelectedIndex == 4)
             {
+                HordGasNameCB.SelectedIndex = iGas;
                 if (MainMenu.iUser == 0)
                 {
                     UberGas ug = new UberGas(mt);
