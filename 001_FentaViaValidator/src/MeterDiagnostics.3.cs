@@ -19,8 +19,8 @@ namespace FentaVia.Validator
 
             try
             {
-                // A blank or non-numeric box throws here, and the empty catch at the end then
-                // skips the whole check without any message.
+                // A blank or non-numeric box throws here, and the catch at the end then skips the
+                // whole check, sends 0 again and shows a message.
                 double tempAllow = Convert.ToDouble(TempAllowablePercentageTB.Text);
                 double tempDiff = Convert.ToDouble(TempDiffTB.Text);
 
@@ -95,7 +95,7 @@ namespace FentaVia.Validator
                 // Runs whether or not the wait above ran. When the first comparison already passed
                 // (tempAllow >= tempDiff), this records a pass straight away without the timed
                 // wait, though the t34Comp and t24Comp limits must still hold.
-                if (tempAllow >= tempDiff && tempAllow >= t34Comp && tempAllow >= t24Comp)
+                if (iCancel != 1 && tempAllow >= tempDiff && tempAllow >= t34Comp && tempAllow >= t24Comp)
                 {
                     ValidateTempBTN.Enabled = false;
                     ValidateTempBTN.BackColor = Color.LawnGreen;
@@ -109,9 +109,24 @@ namespace FentaVia.Validator
                     timerStopTempLBL.Visible = false;
                     seconds = 20 * 60;
                 }
+                else if (iCancel != 1 && tempAllow >= tempDiff)
+                {
+                    timerValidTemp.Stop();
+                    timerValidTempDiff.Stop();
+                    ValidateTempBTN.BackColor = Color.Red;
+                    TemperatureValidationLBL.Text = "Failed";
+                    TemperatureValidationLBL.BackColor = Color.Red;
+                    mt.WriteMeter("Util", ";Dacs;V;0");
+                    TemperatureValidationLBL.Visible = true;
+                    timerStopTempLBL.Visible = false;
+                }
 
             }
-            catch { }
+            catch
+            {
+                mt.WriteMeter("Util", ";Dacs;V;0");
+                MessageBox.Show("The temperature values are not valid numbers.", "Temperature Validation", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
         }
 
         private void basicTempTextBox_TextChanged(object sender, EventArgs e)
@@ -135,16 +150,22 @@ namespace FentaVia.Validator
         {
 
             // Unlike the temperature check, this handler has no try. A bad number in either box
-            // throws out of the click handler.
+            // stops the handler with a message before anything is sent to the meter.
             sF1 = "N/A";
             sF2 = "N/A";
             iTempC = -1;
+            iCancel = 0;
 
             T1WattsPassedOrFailedLBL.Visible = false;
 
             FlowValidations();
-            double flowAllow = Convert.ToDouble(FlowAllowablePercentageTB.Text);
-            double flowDiff = Convert.ToDouble(FlowDiffTB.Text);
+            double flowAllow;
+            double flowDiff;
+            if (!double.TryParse(FlowAllowablePercentageTB.Text, out flowAllow) || !double.TryParse(FlowDiffTB.Text, out flowDiff))
+            {
+                MessageBox.Show("The watts values are not valid numbers.", "Flow Validation", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
 
             sF1 = T1WattsTB.Text;
             sF2 = wattsTB.Text;
@@ -229,7 +250,7 @@ namespace FentaVia.Validator
             }
             // Runs whether or not the wait above ran. A first-pass result needs no heater step, so
             // the meter's Tctr setting is never changed on that path.
-            if (flowAllow >= flowDiff)
+            if (iCancel != 1 && flowAllow >= flowDiff)
             {
                 T1WattsPassedOrFailedLBL.Text = "Passed";
                 T1WattsPassedOrFailedLBL.Visible = true;
@@ -429,14 +450,15 @@ namespace FentaVia.Validator
         }
 
         /// <summary>
-        /// Focus moves to the empty box, but the check still runs on the difference already stored,
-        /// which is "0.000" when the box is empty.
+        /// Focus moves to the empty box and the check is skipped, because the difference stored
+        /// for an empty box is "0.000".
         /// </summary>
         private void Validate4mAFlowBTN_Click(object sender, EventArgs e)
         {
             if (Flow4mAtb.Text == "")
             {
                 Flow4mAtb.Focus();
+                return;
             }
             try
             {
