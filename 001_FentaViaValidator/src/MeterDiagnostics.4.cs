@@ -116,12 +116,14 @@ namespace FentaVia.Validator
 
 
         /// <summary>
-        /// This handler has no try block, so a reply with fewer than three fields, or a non-numeric
-        /// "I" value, throws inside the event.
+        /// This handler has no try block; a reply with fewer than three fields, or a non-numeric
+        /// "I" value, is ignored.
         /// </summary>
         public void TempControlEventHandler(object sender, I640RS232.RS232.MeterEventArgs e)
         {
             string[] sArr = (e.Data).Split(';');
+            if (sArr.Length < 3)
+                return;
 
             string cmd = sArr[1];
 
@@ -130,9 +132,12 @@ namespace FentaVia.Validator
                 case "I":
                     // The first "I" value is kept and shared through MainMenu.iTempC. Later
                     // replies refresh only the text box.
+                    double tempC;
+                    if (!double.TryParse(sArr[2], out tempC))
+                        break;
                     if (iTempC == -1)
                     {
-                        iTempC = Convert.ToDouble(sArr[2]);
+                        iTempC = tempC;
                         MainMenu.iTempC = iTempC;
                     }
                   
