@@ -110,7 +110,7 @@ namespace FentaVia.Validator
             Match m;
             // The string must end in a digit. "12.5" and ".5" match, but "5." and an empty string
             // do not.
-            m = Regex.Match(str, @"^(\d)*(\.)*?(\d)+$", RegexOptions.IgnoreCase);
+            m = Regex.Match(str, @"^(\d)*(\.)?(\d)+$", RegexOptions.IgnoreCase);
             if (m.Success)
             {
                 return true;
