@@ -268,7 +268,7 @@ namespace FentaVia.Validator
         bool isStrFloat(string str)
         {                 
             // Needs at least one trailing digit, so "5." and empty text fail while ".5" passes.
-            Match match = Regex.Match(str, @"^(\d)*(\.)*?(\d)+$", RegexOptions.IgnoreCase);
+            Match match = Regex.Match(str, @"^(\d)*(\.)?(\d)+$", RegexOptions.IgnoreCase);
               if (match.Success)
               {
                    return true;
