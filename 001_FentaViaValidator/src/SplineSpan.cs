@@ -187,7 +187,14 @@ namespace FentaVia.Validator
         {
             // A direct edit of the span box has priority. If its value differs from the last known
             // span, it is written as is and the desired-flow path is skipped.
-            if (Convert.ToDouble(splineSpanTB.Text) != Convert.ToDouble(sSpan))
+            double enteredSpan;
+            if (!double.TryParse(splineSpanTB.Text, out enteredSpan))
+            {
+                MessageBox.Show("Span Adjust value is not valid!");
+                SplineSpanBTN.Enabled = false;
+                SplineSpanBTN.Visible = false;
+            }
+            else if (enteredSpan != Convert.ToDouble(sSpan))
             {
                 FlowDesireSpanTXT.Text = "";
                 sFlow = "";
@@ -291,6 +298,7 @@ namespace FentaVia.Validator
 
             // Resets this gas's span to 1 and makes "1" the baseline for the span box.
             mt.WriteMeter("Spln", ";[" + gasIndex + "];Span;1");
+            splineSpanTB.Text = "1";
             sSpan = "1";
         }
 
@@ -374,7 +382,7 @@ namespace FentaVia.Validator
         {
             // Accepts plain digits with an optional decimal point. There is no sign or exponent,
             // and the text must end in a digit, so "-5" and "5." are rejected.
-            Regex r = new Regex(@"^(\d)*(\.)*?(\d)+$", RegexOptions.IgnoreCase);
+            Regex r = new Regex(@"^(\d)*(\.)?(\d)+$", RegexOptions.IgnoreCase);
             Match m = r.Match(str);
             if (m.Success) { return true; } else return false;
         }
