@@ -385,9 +385,18 @@ namespace FentaVia.Validator
                         string previous = localgas.SelectedItems[0].SubItems[2].Text;
                         thisLoad = new Loading(1);
                         thisLoad.Show();
-                        saveGas();
+                        bool saved = true;
+                        try
+                        {
+                            saveGas();
+                        }
+                        catch (IOException)
+                        {
+                            saved = false;
+                        }
                         thisLoad.Close();
-                        MessageBox.Show(gasName + " has been successfully saved to your \"My Gases\" Database.");
+                        if (saved)
+                            MessageBox.Show(gasName + " has been successfully saved to your \"My Gases\" Database.");
                         for (int i = 0; i < localgas.Items.Count; i++)
                         {
                             if (localgas.Items[i].SubItems[2].Text == previous)

@@ -116,7 +116,7 @@ namespace FentaVia.Validator
                 gasData[71] = iCal;
                 System.IO.File.WriteAllLines(newFileName, gasData);
                
-                if (BTextBox8.Text.Length > 9)
+                if (BTextBox8.Text.Length >= 9)
                 {
                     EncryptFile(newFileName, newFileName + ".encrypt");
                     System.IO.File.Delete(newFileName);
@@ -128,6 +128,7 @@ namespace FentaVia.Validator
             }
             catch (System.IO.IOException)
             {
+                throw;
             }
         }
         
