@@ -141,7 +141,7 @@ namespace FentaVia.Validator
 					if (resp == DialogResult.Yes)
 					{
 						int x = 1;
-						li = localgas.SelectedItems[0].Text;
+						li = localgas.SelectedItems[0].SubItems[3].Text;
 						thisLoad = new Loading(1);
 						thisLoad.Show();
 						try {
@@ -153,7 +153,7 @@ namespace FentaVia.Validator
 						if (x == 1) {
 							MessageBox.Show(gasIndex.SelectedItem.ToString().Split('-')[1].Trim() + " has been successfully saved to your \"My Gases\" Database.");
 							for (int f = 0; f < localgas.Items.Count; f++) {
-								if (localgas.Items[f].Text == li) {
+								if (localgas.Items[f].SubItems[3].Text == li) {
 									localgas.Items[f].Selected = true;
 								}
 							}
