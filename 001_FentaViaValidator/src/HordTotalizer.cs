@@ -633,7 +633,7 @@ namespace FentaVia.Validator {
     {
         // Accepts digits with an optional decimal point, and must end in a digit. "12", ".5" and
         // "1.25" pass, while "1.", "-1", "1e3" and "" fail.
-        Match m = Regex.Match(str, @"^(\d)*(\.)*?(\d)+$", RegexOptions.IgnoreCase);
+        Match m = Regex.Match(str, @"^(\d)*(\.)?(\d)+$", RegexOptions.IgnoreCase);
         if (m.Success)
         {
             return true;

@@ -1609,7 +1609,7 @@ namespace FentaVia.Validator
         /// </summary>
         private bool isStrFloat(string str)
         {
-            Regex r = new Regex(@"^(\d)*(\.)*?(\d)+$", RegexOptions.IgnoreCase);
+            Regex r = new Regex(@"^(\d)*(\.)?(\d)+$", RegexOptions.IgnoreCase);
             Match m = r.Match(str);
             if (m.Success)
             {
