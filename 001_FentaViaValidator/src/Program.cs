@@ -20,6 +20,11 @@ namespace FentaVia.Validator
 
         static void Main(string[] args)
         {
+            // The meter sends and takes numbers with a '.' decimal point, and every thread parses
+            // them with its current culture, so the culture is pinned to en-US as in the
+            // _640iCommunications program.
+            System.Globalization.CultureInfo.DefaultThreadCurrentCulture = new System.Globalization.CultureInfo("en-US");
+            System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.DefaultThreadCurrentCulture;
             // Run blocks here until MainMenu closes; this call provides the message loop that all
             // of the form's timers and events need.
             Application.Run(new MainMenu());
