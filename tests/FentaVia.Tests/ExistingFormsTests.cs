@@ -224,6 +224,9 @@ namespace FentaVia.Tests
             try
             {
                 Assert.True(App.WaitFor(() => App.OnUi(() => C<ComboBox>(form, "HordGasNameCB").Text != "" && C<TextBox>(form, "SerialNumberTextBox").Text != "" && F(form, "sPack") != null), 30000));
+                // A target that is not a number is refused before a row is begun.
+                Edit(form, "targFlow", "ten", null, "SaveDataBTN");
+                Assert.Empty(App.OnUi(() => C<ListView>(form, "listView1").Items.Cast<ListViewItem>().ToList()));
                 Edit(form, "targFlow", "10", null, "SaveDataBTN");
                 string[] row = File.ReadAllLines(file).Last().Split(',');
                 Assert.Equal(14, row.Length);
@@ -373,9 +376,10 @@ namespace FentaVia.Tests
         public void BasicFlowRowsTakeTheDisplayedFlowsAndSkipMissingOrShortPackets()
         {
             string firmware = MainMenu.iFirm;
+            // Set once the main window's own firmware read is answered, so it can't overwrite it.
+            Answered();
             MainMenu.iFirm = "v1.0.73";
             // Before any Cal1 reply a poll tick saves nothing.
-            Answered();
             Form form = App.OnUi(() => { Form f = new BasicFlow(App.Meter); f.Show(); ((Timer)F(f, "timer1")).Stop(); Call(f, "pollTimer_Tick"); return f; });
             Timer boxes = AnswerMessageBoxes();
             try
@@ -398,6 +402,10 @@ namespace FentaVia.Tests
                     Assert.Equal("2.5000000000", row.SubItems[6].Text);
                 }
                 Assert.Equal(2, App.OnUi(() => rows.Items.Count));
+                // Firmware after v1.0.72 with a lower patch number, such as v1.1.5, also takes cal flow from field 12.
+                MainMenu.iFirm = "v1.1.5";
+                App.OnUi(() => PacketEventParser.getInstance().meterPacketEvent(null, new RS232.MeterEventArgs("Pack", "01Pack;Cal1;2.5;72;14.7;0.85;102;72.5;72.3;72.1;1;1;33.3;7.5", null)));
+                Assert.Equal("33.3000000000", App.OnUi(() => C<TextBox>(form, "basicFlowTextBox").Text));
             }
             finally
             {

@@ -51,7 +51,7 @@ namespace FentaVia.Tests
         private object Call(string name, params object[] args) { return typeof(GasComp).GetMethod(name, Any).Invoke(gc, args); }
 
         // Adds Gas Database row `row` with Add Gas and types pct into the editor it opens (Mono's
-        // ListView label editor), as a user does.
+        // ListView label editor), as a user does; a null pct leaves the editor with Escape.
         private void Add(int row, string pct)
         {
             App.OnUi(() => { Get<ListView>("fluids").Items[row].Selected = true; Get<Button>("button1").PerformClick(); });
@@ -59,8 +59,8 @@ namespace FentaVia.Tests
             {
                 object items = typeof(ListView).GetField("item_control", Any).GetValue(Get<ListView>("Comp"));
                 TextBox box = (TextBox)items.GetType().GetField("edit_text_box", Any).GetValue(items);
-                box.Text = pct;
-                box.GetType().GetMethod("OnEditingFinished", Any).Invoke(box, new object[] { EventArgs.Empty });
+                if (pct != null) box.Text = pct;
+                box.GetType().GetMethod(pct == null ? "OnEditingCancelled" : "OnEditingFinished", Any).Invoke(box, new object[] { EventArgs.Empty });
             });
         }
 
@@ -100,6 +100,18 @@ namespace FentaVia.Tests
             Assert.Equal(code, lines[32]);
             Assert.Equal("TestMix", lines[0]);
             Assert.Contains(App.OnUi(() => Get<ListView>("localgas").Items.Cast<ListViewItem>().Select(i => i.SubItems[2].Text).ToArray()), t => t == "Ethane :40, Methane :60");
+        }
+
+        [Fact]
+        public void RowLeftWithoutAPercentageCountsAsZeroWhenGenerating()
+        {
+            Add(11, "60");
+            Add(12, "40");
+            Add(13, null);
+            App.OnUi(() => Get<Button>("genGas").BeginInvoke(new Action(() => Get<Button>("genGas").PerformClick())));
+            GenMix gm = Dialog<GenMix>();
+            Assert.NotNull(gm);
+            App.OnUi(() => gm.Close());
         }
 
         [Fact]
