@@ -685,8 +685,8 @@ namespace FentaVia.Validator
                 genGas.BackColor = System.Drawing.Color.FromKnownColor(KnownColor.Control);
                 return;
             }
-            GenMix noname = new GenMix(this);
-            noname.ShowDialog();
+            GenMix genMix = new GenMix(this);
+            genMix.ShowDialog();
     
             // GenMix is expected to set iMix, basis and mName before it closes. A value of 1 means
             // the dialog was confirmed.

@@ -237,16 +237,16 @@ namespace FentaVia.Validator
 		private string base10(string input)
 		{
 			string returnObj = "";
-			string[] thisConversation = SplitIntoChunks(input, 8);
-			for (var i = 0; i < thisConversation.Length; i++)
+			string[] chunks = SplitIntoChunks(input, 8);
+			for (var i = 0; i < chunks.Length; i++)
 			{
 				if (i == 0)
 				{
-					thisConversation[i + 1] = thisConversation[i] + thisConversation[i + 1];
+					chunks[i + 1] = chunks[i] + chunks[i + 1];
 				}
 				else
 				{
-					returnObj += Base10To62(Convert.ToInt64(thisConversation[i]));
+					returnObj += Base10To62(Convert.ToInt64(chunks[i]));
 				}
 			}
 			return returnObj;
@@ -254,11 +254,11 @@ namespace FentaVia.Validator
 		private string base62(string input)
 		{
 			string returnObj = "";
-			string[] thisConversation = SplitIntoChunks(input, 5);
+			string[] chunks = SplitIntoChunks(input, 5);
 
-			for (var i = 0; i < thisConversation.Length; i++)
+			for (var i = 0; i < chunks.Length; i++)
 			{
-				returnObj += Base62To10(thisConversation[i]).ToString();
+				returnObj += Base62To10(chunks[i]).ToString();
 			}
 			return returnObj;
 		}

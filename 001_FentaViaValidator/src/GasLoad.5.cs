@@ -37,14 +37,14 @@ namespace FentaVia.Validator
         public string[] SplitIntoChunks(string toSplit, int chunkSize)
         {
             int stringLength = toSplit.Length;
-            int for1 = (int)Math.Ceiling((decimal)stringLength / (decimal)chunkSize);
-            string[] chunks = new string[for1];
+            int chunkLimit = (int)Math.Ceiling((decimal)stringLength / (decimal)chunkSize);
+            string[] chunks = new string[chunkLimit];
             int startIndex;
             int restLength = stringLength;
-            for (int Step = 0; Step < for1; Step++)
+            for (int Step = 0; Step < chunkLimit; Step++)
             {
                 int length = Math.Min(restLength, chunkSize);
-                if (Step < for1 - 1)
+                if (Step < chunkLimit - 1)
                 {
                     startIndex = toSplit.Length - chunkSize * (Step + 1);
                 }
