@@ -1,5 +1,5 @@
 /*
- * Stand-in for the thermophysical property library that 001_FentaViaValidator/src/refprop.cs
+ * Stand-in for the thermophysical property library that FentaViaValidator/src/refprop.cs
  * calls as "sierra.dll" (a native Windows library that can't be had here). Written for this
  * project from refprop.cs and GasComp's callers; it is NOT a reference equation of state.
  *
