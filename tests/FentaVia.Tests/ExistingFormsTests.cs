@@ -375,9 +375,10 @@ namespace FentaVia.Tests
         [Fact]
         public void BasicFlowRowsTakeTheDisplayedFlowsAndSkipMissingOrShortPackets()
         {
-            string firmware = MainMenu.iFirm;
-            // Set once the main window's own firmware read is answered, so it can't overwrite it.
+            // Kept and set once the main window's own firmware read is answered, so it can't
+            // overwrite it and the next test gets the meter's firmware back.
             Answered();
+            string firmware = MainMenu.iFirm;
             MainMenu.iFirm = "v1.0.73";
             // Before any Cal1 reply a poll tick saves nothing.
             Form form = App.OnUi(() => { Form f = new BasicFlow(App.Meter); f.Show(); ((Timer)F(f, "timer1")).Stop(); Call(f, "pollTimer_Tick"); return f; });
