@@ -186,9 +186,7 @@ namespace FentaVia.Validator
                 // The firmware string is taken as "v<major>.<minor>.<patch>". Firmware above
                 // v1.0.73 puts raw flow at field 13, and older firmware puts it at field 2. For
                 // example, "v1.0.74" and "v1.1.0" read field 13, while "v1.0.73" reads field 2.
-                if ((Convert.ToInt16(MainMenu.iFirm.Split('.')[0].Replace("v", "")) > 1)
-                    || (MainMenu.iFirm.Split('.')[0] == "v1" && Convert.ToInt16(MainMenu.iFirm.Split('.')[1]) > 0) ||
-                    MainMenu.iFirm.Split('.')[0] == "v1" && MainMenu.iFirm.Split('.')[1] == "0" && Convert.ToInt16(MainMenu.iFirm.Split('.')[2]) > 73)
+                if (FirmwareAbove(73))
                 {
                     cLib.SetTextBox(RawFlowTB, _packageList[13], "f10");
                 }
@@ -205,10 +203,10 @@ namespace FentaVia.Validator
                 cLib.SetTextBox(basicFlowT4TextBox, _packageList[9], "f10");
                 cLib.SetTextBox(splineProfileTB, _packageList[10], "f10");
 
-                // This test is the exact negation of the one in RuntimeEventHandler's "Flow" case,
-                // so only one source writes basicFlowTextBox. For example, "v1.0.73" takes cal
-                // flow from packet field 12, and "v1.0.72" takes it from the runtime Flow reply.
-                if (Convert.ToInt32(MainMenu.iFirm.Split('.')[0].Replace("v", "")) > 1 || (Convert.ToInt32(MainMenu.iFirm.Split('.')[0].Replace("v", "")) == 1 && (Convert.ToInt32(MainMenu.iFirm.Split('.')[1]) > 0 || (Convert.ToInt32(MainMenu.iFirm.Split('.')[1]) == 0 && Convert.ToInt32(MainMenu.iFirm.Split('.')[2]) > 72))))
+                // RuntimeEventHandler's "Flow" case tests the negation, so only one source writes
+                // basicFlowTextBox. For example, "v1.0.73" takes cal flow from packet field 12, and
+                // "v1.0.72" takes it from the runtime Flow reply.
+                if (FirmwareAbove(72))
                 {
                     cLib.SetTextBox(basicFlowTextBox, _packageList[12], "f10");
                 }
@@ -218,6 +216,22 @@ namespace FentaVia.Validator
             catch { }
 
         }
+        /// <summary>
+        /// True when MainMenu.iFirm ("v<major>.<minor>.<patch>") is newer than v1.0.<patch>. For
+        /// example, FirmwareAbove(72) is true for "v1.0.73" and "v1.1.5" and false for "v1.0.72".
+        /// </summary>
+        private static bool FirmwareAbove(int patch)
+        {
+            string[] version = MainMenu.iFirm.Split('.');
+            int major = Convert.ToInt32(version[0].Replace("v", ""));
+            if (major != 1)
+                return major > 1;
+            int minor = Convert.ToInt32(version[1]);
+            if (minor != 0)
+                return minor > 0;
+            return Convert.ToInt32(version[2]) > patch;
+        }
+
         public void RuntimeEventHandler(object sender, I640RS232.RS232.MeterEventArgs e)
         {
             string res = e.Data.Split(';')[1];
@@ -228,7 +242,7 @@ namespace FentaVia.Validator
                 case "Flow":
                     // Runtime Flow is shown only for firmware at or below v1.0.72. Newer firmware
                     // gets cal flow from the Cal1 packet instead.
-                    if (Convert.ToInt32(MainMenu.iFirm.Split('.')[0].Replace("v", "")) < 1 || (Convert.ToInt32(MainMenu.iFirm.Split('.')[0].Replace("v", "")) == 1 && (Convert.ToInt32(MainMenu.iFirm.Split('.')[1]) < 0 || (Convert.ToInt32(MainMenu.iFirm.Split('.')[1]) == 0 && Convert.ToInt32(MainMenu.iFirm.Split('.')[2]) <= 72))))
+                    if (!FirmwareAbove(72))
                     {
                         cLib.SetTextBox(basicFlowTextBox, data, "f10");
                     }
