@@ -42,7 +42,7 @@ namespace FentaVia.Tests
         }
 
         [Fact]
-        public void ReplyWithBadCrcOrUnderSixBytesBecomesErrr()
+        public void ReplyWithBadCrcOrNoWholeHeaderBecomesErrr()
         {
             RS232 rs = new RS232();
             byte[] text = Encoding.ASCII.GetBytes("01Pipe;Diam;2");
@@ -57,6 +57,7 @@ namespace FentaVia.Tests
             Assert.Equal("ERRR", rs.ParseMessage(reply).Header);
             // 0xFFFF passes any CRC check, so only the length rule stops this one.
             Assert.Equal("ERRR", rs.ParseMessage(new byte[] { (byte)'0', (byte)'1', (byte)'P', 0xFF, 0xFF }).Header);
+            Assert.Equal("ERRR", rs.ParseMessage(new byte[] { (byte)'0', (byte)'1', (byte)'P', (byte)'i', 0xFF, 0xFF }).Header);
         }
 
         [Fact]

@@ -226,7 +226,8 @@ namespace I640RS232
                 byte[] qMessage = new byte[rxBufP - 1];
                 Array.Copy(rxBuf, qMessage, rxBufP - 1);
                 rxBufP = 0;
-                mReceiveQueue.Enqueue(qMessage);
+                lock (mReceiveQueue)
+                    mReceiveQueue.Enqueue(qMessage);
                 messageEvent.Set();  // let the Receive timer process the new data.
             }
         }
@@ -251,8 +252,10 @@ namespace I640RS232
         /// </summary>
         public void Flush()
         {
-            mReceiveQueue.Clear();
-            mSendQueue.Clear();
+            lock (mReceiveQueue)
+                mReceiveQueue.Clear();
+            lock (mSendQueue)
+                mSendQueue.Clear();
         }
 
 
@@ -384,7 +387,14 @@ namespace I640RS232
                 if (((RS232)mf232).mSendQueue.Count > 0)
                 {
                     byte[] message;
-                    message = ((RS232)mf232).mSendQueue.Dequeue();
+                    // The queues are shared with the callers' threads and Flush, so each use
+                    // holds the queue's lock; a Flush after the count above leaves nothing to send.
+                    lock (((RS232)mf232).mSendQueue)
+                    {
+                        if (((RS232)mf232).mSendQueue.Count == 0)
+                            continue;
+                        message = ((RS232)mf232).mSendQueue.Dequeue();
+                    }
                     // In network mode the serial port is not used, even if it is open.
                     if (!((RS232)mf232).ipActiveFlag)
                     {
@@ -419,7 +429,8 @@ namespace I640RS232
                                 num--;
                             byte[] reply = new byte[num];
                             Array.Copy(rxBuf, reply, num);
-                            ((RS232)mf232).mReceiveQueue.Enqueue(reply);
+                            lock (((RS232)mf232).mReceiveQueue)
+                                ((RS232)mf232).mReceiveQueue.Enqueue(reply);
                         }
                         catch (Exception ex)
                         {
@@ -433,7 +444,8 @@ namespace I640RS232
                 }
                 catch(System.Threading.ThreadInterruptedException ex)  // thread process aborted - clean out the queue.
                 {
-                    ((RS232)mf232).mSendQueue.Clear();
+                    lock (((RS232)mf232).mSendQueue)
+                        ((RS232)mf232).mSendQueue.Clear();
                 }
             }
         }
@@ -457,7 +469,12 @@ namespace I640RS232
                     // The shared fields are updated before both signals fire, so anyone woken by
                     // queuedReceivedEvent or MessageReceivedEvent sees this reply in Header, Data
                     // and CRC.
-                    mf.queuedMessage = mf.mReceiveQueue.Dequeue();
+                    lock (mf.mReceiveQueue)
+                    {
+                        if (mf.mReceiveQueue.Count == 0)
+                            break;
+                        mf.queuedMessage = mf.mReceiveQueue.Dequeue();
+                    }
                     mf.mMeterEventArgs = mf.ParseMessage(mf.queuedMessage);
                     mf.mHeader = mf.mMeterEventArgs.Header;
                     mf.mData = mf.mMeterEventArgs.Data;
@@ -473,9 +490,9 @@ namespace I640RS232
         {
             string data, header;
             byte[] crc = new byte[2];
-            if (message.Length < 6)
+            if (message.Length < 8)
             {
-                // this is not long enough to be a valid message.
+                // this is not long enough to hold the 2 leading bytes, the 4-byte header and the CRC.
                 crc[0] = 0;
                 crc[1] = 0;
                 return new MeterEventArgs("ERRR", "", crc);
@@ -582,7 +599,8 @@ namespace I640RS232
             cmndSet[cmndSet.Length - 3] = (byte)((crc & 0xFF00) >> 8);
             cmndSet[cmndSet.Length - 2] = (byte)(crc & 0xFF);
             cmndSet[cmndSet.Length - 1] = (byte)('\r');
-            mSendQueue.Enqueue(cmndSet);
+            lock (mSendQueue)
+                mSendQueue.Enqueue(cmndSet);
         }
 
         /// <summary>This is the Send command to the SerialPort.</summary>
