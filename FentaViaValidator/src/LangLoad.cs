@@ -149,8 +149,11 @@ namespace FentaVia.Validator
                 case "Lnam":
                     break;
                 case "Lndx":
+                    // A meter without an active index answers "None"; nothing is selected then.
                     if (parameter.IndexOf("None") != -1) parameter = "Open";
-                    cLib.SetSelectedIndexComboBox(langIndex, Convert.ToInt32(parameter));
+                    int activeIndex;
+                    if (int.TryParse(parameter, out activeIndex))
+                        cLib.SetSelectedIndexComboBox(langIndex, activeIndex);
                     break;
                 case "Ndx0":
                     cLib.SetSelectComboBox(langIndex, lIndex, "1 - " + parameter);
@@ -302,21 +305,31 @@ namespace FentaVia.Validator
         }
         private void PushFile(string sPath, string sDir, string sUser, string sPass)
         {
-            //Write to ftp site
-            FtpWebRequest request2 = (FtpWebRequest)WebRequest.Create(sDir + "\\" + Path.GetFileName(sPath));
-            request2.Method = WebRequestMethods.Ftp.UploadFile;
-            request2.Credentials = new NetworkCredential(sUser, sPass);
-            // Copy the contents of the file to the request stream.
-            StreamReader sourceStream = new StreamReader(sPath);
-            // The file is read as text and sent as UTF-8 bytes, whatever encoding it had on disk.
-            byte[] fileContents = Encoding.UTF8.GetBytes(sourceStream.ReadToEnd());
-            sourceStream.Close();
-            request2.ContentLength = fileContents.Length;
-            Stream requestStream = request2.GetRequestStream();
-            requestStream.Write(fileContents, 0, fileContents.Length);
-            requestStream.Close();
-            FtpWebResponse response2 = (FtpWebResponse)request2.GetResponse();
-            response2.Close();
+            try
+            {
+                //Write to ftp site
+                FtpWebRequest request2 = (FtpWebRequest)WebRequest.Create(sDir + "\\" + Path.GetFileName(sPath));
+                request2.Method = WebRequestMethods.Ftp.UploadFile;
+                request2.Credentials = new NetworkCredential(sUser, sPass);
+                // Copy the contents of the file to the request stream.
+                byte[] fileContents;
+                using (StreamReader sourceStream = new StreamReader(sPath))
+                {
+                    // The file is read as text and sent as UTF-8 bytes, whatever encoding it had on disk.
+                    fileContents = Encoding.UTF8.GetBytes(sourceStream.ReadToEnd());
+                }
+                request2.ContentLength = fileContents.Length;
+                using (Stream requestStream = request2.GetRequestStream())
+                {
+                    requestStream.Write(fileContents, 0, fileContents.Length);
+                }
+                FtpWebResponse response2 = (FtpWebResponse)request2.GetResponse();
+                response2.Close();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Upload Error");
+            }
         }
         private void remlang_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -572,27 +585,28 @@ namespace FentaVia.Validator
         private void worker_DoWork(object sender, DoWorkEventArgs e)
         {
             int estMax=20,i=0;
-            thisProg = new Progress(estMax, "Downloading Remote List...");
-            thisProg.Show();
+            // The window is the worker's own; thisProg belongs to the jobs on the UI thread.
+            Progress listProg = new Progress(estMax, "Downloading Remote List...");
+            listProg.Show();
             // The bar starts at 20 one-second ticks. Every 5 ticks the maximum grows by 3, so the
             // bar keeps moving while the wait continues.
             while (!worker.CancellationPending)
             {
-                thisProg.Increment();
+                listProg.Increment();
                 System.Threading.Thread.Sleep(1000);
                 i++;
                 if (i == 5)
                 {
-                    thisProg.SetMax(thisProg.getMax() + 3);
+                    listProg.SetMax(listProg.getMax() + 3);
                     i = 0;
                 }
             }
             // After cancellation the bar is set two short of its maximum, and the two increments
             // fill it before closing.
-            thisProg.SetVal(thisProg.getMax()-2);
-            thisProg.Increment();
-            thisProg.Increment();
-            thisProg.Close();
+            listProg.SetVal(listProg.getMax()-2);
+            listProg.Increment();
+            listProg.Increment();
+            listProg.Close();
         }
 
         private void upload_Click(object sender, EventArgs e)
