@@ -251,7 +251,15 @@ namespace FentaVia.Validator
             Cursor.Current = Cursors.WaitCursor;
             string[] localgasList = Directory.GetFiles(@"C:/FentaVia/640i/gas");
             worker.RunWorkerAsync();
-            string[] temp = GetDirectory("ftp://ftp.meter-vendor.example/gas/", "FTP_USER", "FTP_PASSWORD");
+            string[] temp = new string[0];
+            try
+            {
+                temp = GetDirectory("ftp://ftp.meter-vendor.example/gas/", "FTP_USER", "FTP_PASSWORD");
+            }
+            catch (WebException ex)
+            {
+                MessageBox.Show(ex.Message, "Download Error");
+            }
 
             worker.CancelAsync();
             int j = 0;
@@ -475,23 +483,25 @@ namespace FentaVia.Validator
         {
             int work = 20;
             int work2 = 0;
-            thisProg = new Progress(work, "Downloading Remote List...");
-            thisProg.Show();
+            // The window is the worker's own; thisProg belongs to the jobs on the UI thread.
+            Progress listProg = new Progress(work, "Downloading Remote List...");
+            listProg.Show();
             while (!worker.CancellationPending)
             {
-                thisProg.Increment();
+                listProg.Increment();
                 Thread.Sleep(1000);
                 work2++;
                 if (work2 == 5)
                 {
-                    thisProg.SetMax(thisProg.getMax() + 3);
+                    listProg.SetMax(listProg.getMax() + 3);
                     work2 = 0;
                 }
             }
-            thisProg.SetVal(thisProg.getMax() - 2);
-            thisProg.Increment();
-            thisProg.Increment();
-            thisProg.Close();
+            listProg.SetVal(listProg.getMax() - 2);
+            listProg.Increment();
+            listProg.Increment();
+            listProg.Close();
+            e.Result = listProg;
         }
 
         private void worker_ProgressChanged(object sender, ProgressChangedEventArgs e)
@@ -501,7 +511,7 @@ namespace FentaVia.Validator
 
         private void worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            thisProg.Close();
+            ((Progress)e.Result).Close();
         }
 
         private void localgas_MouseHover(object sender, EventArgs e)

@@ -111,6 +111,8 @@ namespace FentaVia.Tests
             lines[0] = "Testish";
             File.WriteAllLines(Lang + "Testish.lang.v1", lines);
             string active = App.StandIn.Get("Disp;Lndx");
+            // A meter with no active language answers "None" for its index.
+            App.StandIn.Set("Disp;Lndx", "None");
             Form form = Show(() => new LangLoad(App.Meter));
             try
             {
@@ -157,21 +159,51 @@ namespace FentaVia.Tests
         }
 
         [Fact]
-        public void LangLoadListingEndsWithAMessageWhenTheServerCannotBeReached()
+        public void GasLoadListingEndsWithAMessageWhenTheServerCannotBeReached()
         {
-            Form form = Show(() => new LangLoad(App.Meter));
+            Form form = Show(() => new GasLoad(App.Meter));
             try
             {
                 Task<string> error = Answer("OK");
+                App.Main.BeginInvoke(new MethodInvoker(() => Find<Button>(form, "downgas").PerformClick()));
+                Assert.NotNull(error.Result);
+                var worker = (System.ComponentModel.BackgroundWorker)typeof(GasLoad).GetField("worker", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                Assert.True(App.WaitFor(() => App.OnUi(() => !worker.IsBusy)));
+                Assert.Equal(0, App.OnUi(() => Find<ListView>(form, "remgas").Items.Count));
+            }
+            finally
+            {
+                App.OnUi(() => form.Close());
+            }
+        }
+
+        [Fact]
+        public void LangLoadListingAndUploadEndWithAMessageWhenTheServerCannotBeReached()
+        {
+            Directory.CreateDirectory(Lang);
+            File.WriteAllLines(Lang + "Uploadish.lang.v1", new[] { "Uploadish" });
+            Form form = Show(() => new LangLoad(App.Meter));
+            try
+            {
+                var worker = (System.ComponentModel.BackgroundWorker)typeof(LangLoad).GetField("worker", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                App.OnUi(() => Find<ListView>(form, "locallang").Items.Cast<ListViewItem>().First(i => i.Text == "Uploadish v1").Selected = true);
+                Task<string> upload = Answer("OK");
+                App.Main.BeginInvoke(new MethodInvoker(() => typeof(LangLoad).GetMethod("upload_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty })));
+                Assert.NotNull(upload.Result);
+                // The upload goes on to list the server again, which ends as below.
+                Assert.NotNull(Answer("OK").Result);
+                Assert.True(App.WaitFor(() => App.OnUi(() => !worker.IsBusy)));
+
+                Task<string> error = Answer("OK");
                 App.Main.BeginInvoke(new MethodInvoker(() => Find<Button>(form, "downlang").PerformClick()));
                 Assert.NotNull(error.Result);
-                var worker = (System.ComponentModel.BackgroundWorker)typeof(LangLoad).GetField("worker", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
                 Assert.True(App.WaitFor(() => App.OnUi(() => !worker.IsBusy)));
                 Assert.Equal(0, App.OnUi(() => Find<ListView>(form, "remlang").Items.Count));
             }
             finally
             {
                 App.OnUi(() => form.Close());
+                File.Delete(Lang + "Uploadish.lang.v1");
             }
         }
     }
