@@ -37,6 +37,23 @@ namespace FentaVia.Tests
         // From another thread: clicks `button` on the next message box and returns its text.
         private static Task<string> Answer(string button) { return App.AnswerMessageBox(button, 90000); }
 
+        private static bool WorkerStops(Form form)
+        {
+            var worker = (System.ComponentModel.BackgroundWorker)form.GetType().GetField("worker", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            return App.WaitFor(() => App.OnUi(() => !worker.IsBusy));
+        }
+
+        // With the server out of reach, the list button ends in one message box, its worker stops
+        // and the remote list stays empty.
+        private static void ListingEndsWithAMessage(Form form, string button, string list)
+        {
+            Task<string> error = Answer("OK");
+            App.Main.BeginInvoke(new MethodInvoker(() => Find<Button>(form, button).PerformClick()));
+            Assert.NotNull(error.Result);
+            Assert.True(WorkerStops(form));
+            Assert.Equal(0, App.OnUi(() => Find<ListView>(form, list).Items.Count));
+        }
+
         // A 72-line qTherm gas file (the layout writeLoad sends): name, 41 coefficients, ...
         private static string[] GasFile(string name)
         {
@@ -164,12 +181,7 @@ namespace FentaVia.Tests
             Form form = Show(() => new GasLoad(App.Meter));
             try
             {
-                Task<string> error = Answer("OK");
-                App.Main.BeginInvoke(new MethodInvoker(() => Find<Button>(form, "downgas").PerformClick()));
-                Assert.NotNull(error.Result);
-                var worker = (System.ComponentModel.BackgroundWorker)typeof(GasLoad).GetField("worker", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-                Assert.True(App.WaitFor(() => App.OnUi(() => !worker.IsBusy)));
-                Assert.Equal(0, App.OnUi(() => Find<ListView>(form, "remgas").Items.Count));
+                ListingEndsWithAMessage(form, "downgas", "remgas");
             }
             finally
             {
@@ -185,20 +197,15 @@ namespace FentaVia.Tests
             Form form = Show(() => new LangLoad(App.Meter));
             try
             {
-                var worker = (System.ComponentModel.BackgroundWorker)typeof(LangLoad).GetField("worker", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
                 App.OnUi(() => Find<ListView>(form, "locallang").Items.Cast<ListViewItem>().First(i => i.Text == "Uploadish v1").Selected = true);
                 Task<string> upload = Answer("OK");
                 App.Main.BeginInvoke(new MethodInvoker(() => typeof(LangLoad).GetMethod("upload_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty })));
                 Assert.NotNull(upload.Result);
                 // The upload goes on to list the server again, which ends as below.
                 Assert.NotNull(Answer("OK").Result);
-                Assert.True(App.WaitFor(() => App.OnUi(() => !worker.IsBusy)));
+                Assert.True(WorkerStops(form));
 
-                Task<string> error = Answer("OK");
-                App.Main.BeginInvoke(new MethodInvoker(() => Find<Button>(form, "downlang").PerformClick()));
-                Assert.NotNull(error.Result);
-                Assert.True(App.WaitFor(() => App.OnUi(() => !worker.IsBusy)));
-                Assert.Equal(0, App.OnUi(() => Find<ListView>(form, "remlang").Items.Count));
+                ListingEndsWithAMessage(form, "downlang", "remlang");
             }
             finally
             {
